@@ -5,7 +5,7 @@ using System.Transactions;
 using CapaDatos;
 using System.Data;
 using CPE;
-using CPE.Enumeraciones;
+using static CPE.Enumeraciones;
 using System.Windows.Forms;
 using System.Data.Linq;
 
