@@ -58,7 +58,7 @@ namespace CapaNegocio
                             HASTA = GetSafeValue("HASTA", ref reader),
                             ST = GetSafeValue("ST", ref reader),
                             MOT = GetSafeValue("MOT", ref reader),
-                            ING_SEP = GetSafeValue("ING_SEP", ref reader),
+                            ING_TELBEBEX = GetSafeValue("ING_SEP", ref reader),
                             ING_SUBUNI = GetSafeValue("ING_SUBUNI", ref reader),
                             FRI = GetSafeValue("FRI", ref reader),
                             NS = GetSafeValue("NS", ref reader),

@@ -150,7 +150,7 @@ namespace CapaNegocio
                                 f.HASTA = SafeGet("HASTA");
                                 f.ST = SafeGet("ST");
                                 f.MOT = SafeGet("MOT");
-                                f.ING_SEP = SafeGet("ING_SEP");
+                                f.ING_TELBEBEX = SafeGet("ING_SEP");
                                 f.ING_SUBUNI = SafeGet("ING_SUBUNI");
                                 f.FRI = SafeGet("FRI");
                                 f.NS = SafeGet("NS");

@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.IO;
 using CapaEntidad;
 using MySqlConnector;
 
@@ -8,6 +5,7 @@ namespace CapaDatos
 {
     public class DatFiliaciones
     {
+        // Hard delete: vacía la tabla; false si no se pudo
         public bool VaciarDatos()
         {
             try
@@ -26,13 +24,18 @@ namespace CapaDatos
             }
         }
 
+        // Inserta la lista completa en bloques de 2000 filas
         public bool InsertarBulk(List<Filiacion> lista)
         {
-            return DatAnalitico.Insertar("filiaciones", lista);
+            for (int i = 0; i < lista.Count; i += 2000)
+            {
+                TablaImportacion.InsertarBatch("filiaciones", DatAnalitico.Columnas, lista.GetRange(i, Math.Min(2000, lista.Count - i)));
+            }
+            return true;
         }
 
-        // Carga el CSV de NegFiliaciones (campos entre comillas separados por |, comillas dobladas,
-        // sin encabezado, UTF-8 con BOM): el BOM se salta para que el primer campo se lea entrecomillado
+        // Carga el CSV de NegFiliaciones (campos entre comillas, comillas dobladas, separados por |,
+        // sin encabezado, UTF-8 con BOM). El BOM se salta para que el primer campo se lea entrecomillado.
         public bool ImportarCsvBulk(string csvPath)
         {
             using (var archivo = File.OpenRead(csvPath))
@@ -60,14 +63,14 @@ namespace CapaDatos
             return true;
         }
 
-        public int ObtenerTotalFiliaciones(string search)
+        public int ObtenerTotalFiliaciones(string? search)
         {
-            return DatAnalitico.Contar("filiaciones", search);
+            return TablaImportacion.ObtenerTotal("filiaciones", DatAnalitico.ColumnasBusqueda, search);
         }
 
-        public List<Filiacion> ObtenerFiliacionesPaginadas(int offset, int limit, string search)
+        public List<Filiacion> ObtenerFiliacionesPaginadas(int offset, int limit, string? search)
         {
-            return DatAnalitico.Paginar<Filiacion>("filiaciones", "IdFiliacion", offset, limit, search);
+            return TablaImportacion.ObtenerPaginados<Filiacion>("filiaciones", "IdFiliacion", DatAnalitico.Columnas, DatAnalitico.ColumnasBusqueda, offset, limit, search);
         }
     }
 }
