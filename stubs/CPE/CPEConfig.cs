@@ -62,7 +62,7 @@ namespace CPE
             // El resumen enviado sigue en la carpeta de trabajo: su digest es hash_cpe.
             string lEnviado = Path.Combine(CarpetaTrabajo, lNombre + ".xml");
             Dictionary<string, string> lRespuesta = mpRespuesta(lCdr, File.Exists(lEnviado) ? mpDigest(lEnviado) : "",
-                                                                lCdr.Root.Element("CODIGO").Value == "0" ? mpGuardarCDR(lNombre, lCdr) : "");
+                                                                mpGuardarCDR(lNombre, lCdr));
             lRespuesta["mensaje"] = lRespuesta["msj_sunat"];
             return lRespuesta;
         }
@@ -89,9 +89,10 @@ namespace CPE
             return lXml;
         }
 
+        /// <summary>Solo un documento aceptado trae constancia (CDR); un rechazo no.</summary>
         private static string mpGuardarCDR(string _Nombre, XDocument _Cdr)
         {
-            return mpGuardar("R-" + _Nombre, _Cdr);
+            return _Cdr.Root.Element("CODIGO").Value == "0" ? mpGuardar("R-" + _Nombre, _Cdr) : "";
         }
 
         /// <summary>Escribe el XML en la carpeta de trabajo y devuelve el digest del archivo.</summary>
