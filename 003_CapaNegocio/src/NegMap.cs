@@ -33,7 +33,12 @@ namespace CapaNegocio
             return truncado;
         }
 
-        public async Task<bool> ProcesarExcelAsync(string excelPath)
+        public Task<bool> ProcesarExcelAsync(Stream excel)
+        {
+            return ProcesarExcelAsync("", excel);
+        }
+
+        public async Task<bool> ProcesarExcelAsync(string excelPath, Stream? excel = null)
         {
             bool success = false;
 
@@ -43,7 +48,7 @@ namespace CapaNegocio
                 VaciarMap();
 
                 await Task.Run(() => {
-                    using (var stream = File.Open(excelPath, FileMode.Open, FileAccess.Read))
+                    using (var stream = excel ?? File.Open(excelPath, FileMode.Open, FileAccess.Read))
                     using (var reader = ExcelReaderFactory.CreateReader(stream))
                     {
                         var list = new List<EntMap>();

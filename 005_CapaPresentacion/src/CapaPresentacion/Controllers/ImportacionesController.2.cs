@@ -9,12 +9,11 @@ using System.Threading.Tasks;
 
 namespace CapaPresentacion.Controllers
 {
-    public class ImportacionesController : Controller
+    public partial class ImportacionesController
     {
         private NegFiliaciones _negFiliaciones = new NegFiliaciones();
         private NegAnalitico _negAnalitico = new NegAnalitico();
         private NegMdp _negMdp = new NegMdp();
-        private NegMap _negMap = new NegMap();
 
         public IActionResult ArchivoBak()
         {
@@ -43,15 +42,6 @@ namespace CapaPresentacion.Controllers
             return View();
         }
         
-        public IActionResult Map()
-        {
-            if (string.IsNullOrEmpty(HttpContext.Session.GetString("Usuario")))
-            {
-                return RedirectToAction("Index", "Login");
-            }
-            return View();
-        }
-
         [HttpPost]
         [RequestSizeLimit(long.MaxValue)]
         [RequestFormLimits(MultipartBodyLengthLimit = long.MaxValue)]
@@ -395,102 +385,6 @@ namespace CapaPresentacion.Controllers
             catch (Exception ex)
             {
                 System.IO.File.WriteAllText(@"C:\Projects\Conciliacion\Docs\ParseExcel\error_grid_mdp.txt", ex.ToString());
-                return StatusCode(500, ex.Message);
-            }
-        }
-        [HttpPost]
-        [RequestSizeLimit(long.MaxValue)]
-        [RequestFormLimits(MultipartBodyLengthLimit = long.MaxValue)]
-        public async Task<IActionResult> SubirMapExcel(IFormFile archivoExcel)
-        {
-            if (string.IsNullOrEmpty(HttpContext.Session.GetString("Usuario")))
-            {
-                return Json(new { success = false, mensaje = "Sesión expirada. Por favor inicie sesión de nuevo." });
-            }
-
-            if (archivoExcel != null && archivoExcel.Length > 0)
-            {
-                try
-                {
-                    string uniqueId = Guid.NewGuid().ToString("N").Substring(0, 8);
-                    string extension = Path.GetExtension(archivoExcel.FileName);
-                    string dumpPath = @"C:\Projects\Conciliacion\Docs\ParseExcel\map_" + uniqueId + extension;
-                    
-                    Directory.CreateDirectory(@"C:\Projects\Conciliacion\Docs\ParseExcel\");
-
-                    using (var stream = new FileStream(dumpPath, FileMode.Create))
-                    {
-                        await archivoExcel.CopyToAsync(stream);
-                    }
-
-                    _ = Task.Run(async () =>
-                    {
-                        try
-                        {
-                            await _negMap.ProcesarExcelAsync(dumpPath);
-                        }
-                        catch (Exception ex)
-                        {
-                            string logPath = @"C:\Projects\Conciliacion\Docs\ParseExcel\error_map_" + uniqueId + ".txt";
-                            System.IO.File.WriteAllText(logPath, "ERROR CRÍTICO EXCEL MAP: " + ex.ToString());
-                        }
-                    });
-
-                    return Json(new { success = true, mensaje = "Carga de Excel MAP Completada, se está procesando la información en segundo plano." });
-                }
-                catch (Exception ex)
-                {
-                    return Json(new { success = false, mensaje = "Excepción en el backend: " + ex.Message });
-                }
-            }
-
-            return Json(new { success = false, mensaje = "Ningún archivo seleccionado" });
-        }
-
-        [HttpPost]
-        public IActionResult VaciarMap()
-        {
-            if (string.IsNullOrEmpty(HttpContext.Session.GetString("Usuario")))
-            {
-                return RedirectToAction("Index", "Login");
-            }
-            try
-            {
-                var exito = _negMap.VaciarMap();
-                if (exito)
-                {
-                    return Json(new { success = true, mensaje = "Tabla MAP vaciada con éxito." });
-                }
-                else
-                {
-                    return Json(new { success = false, mensaje = "No se pudo vaciar la tabla MAP." });
-                }
-            }
-            catch (Exception ex)
-            {
-                return Json(new { success = false, mensaje = ex.Message });
-            }
-        }
-
-        [HttpGet]
-        public IActionResult GetMapPaginated(int page = 1, string search = "")
-        {
-            int pageSize = 20;
-            int offset = (page - 1) * pageSize;
-            try
-            {
-                int totalRecords = _negMap.ObtenerTotalMap(search);
-                List<EntMap> records = _negMap.ObtenerMapPaginado(offset, pageSize, search);
-
-                return Json(new {
-                    totalRecords = totalRecords,
-                    totalPages = (int)Math.Ceiling((double)totalRecords / pageSize),
-                    currentPage = page,
-                    records = records
-                });
-            }
-            catch (Exception ex)
-            {
                 return StatusCode(500, ex.Message);
             }
         }

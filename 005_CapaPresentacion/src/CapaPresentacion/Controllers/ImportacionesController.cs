@@ -10,7 +10,7 @@ using System.Threading.Tasks;
 
 namespace CapaPresentacion.Controllers
 {
-    public class ImportacionesController : BaseController
+    public partial class ImportacionesController : BaseController
     {
         private readonly ImportacionesNegocio _negocio;
         private readonly EncuadrePresupuestalNegocio _encuadreNegocio;
