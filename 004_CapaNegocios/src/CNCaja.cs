@@ -1,5 +1,5 @@
 using CapaDatos;
-using CNEnumeraciones;
+using static CapaNegocios.CNEnumeraciones;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -299,7 +299,7 @@ namespace CapaNegocios
             return true;
         }
 
-        public decimal mpObtenerSaldosIniciales(byte _SucursalID, short _CajaID, string _TipoFondoID, string _MedioPagoID, char _Moneda, DateTime? _FechaParametro)
+        public decimal mpObtenerSaldosIniciales(byte _SucursalID, short _CajaID, string _TipoFondoID, string _MedioPagoID, char _Moneda, DateTime? _FechaParametro = null)
         {
             return Convert.ToDecimal(new dcFuncionesDataContext().fnGetSaldoInicialCaja(_TipoFondoID, _MedioPagoID, _Moneda, _CajaID, _SucursalID, _FechaParametro));
         }

@@ -30,7 +30,7 @@ namespace CapaNegocios
         /// Este sirve para identificar si se movera el rol (es decir con una plantilla predeterminada en especifico)
         /// o se copiará el rol.
         /// </summary>
-        public enum enTipoMovimientoRol { enCopiarRol = 0, enMoverRol = 1 }
+        public enum enTipoMovimientoRol { enCopiarRol = 0, enMoverRol = 1, Creacion = 2 }
 
         /// <summary>
         /// Members after the first are numbered implicitly from 0. Inserting or reordering a member
@@ -119,7 +119,7 @@ namespace CapaNegocios
         /// <summary>
         /// enAgregacion is 0, then 1, 2 and 3 in declaration order.
         /// </summary>
-        public enum enModoEdicion { enAgregacion = 0, enModificacion, enEliminacion, enConsulta }
+        public enum enModoEdicion { enAgregacion = 0, enModificacion, enEliminacion, enConsulta, Nuevo = enAgregacion }
 
         public enum enModoEdicionCaja { enAgregarCaja = 0, enAgregarCajero, enModificarCajero }        
 
@@ -154,7 +154,7 @@ namespace CapaNegocios
 
         public enum enTipoBusquedaArticulo { enBusquedaDesdeFormulario = 0, enBusquedaPorCodigoBarras }
 
-        public enum enTipoBusquedaCobranza { enBusquedaPorIDVenta = 0, enBusquedaPorIDCliente }
+        public enum enTipoBusquedaCobranza { enBusquedaPorIDVenta = 0, enBusquedaPorIDCliente, PendientesPorCliente = enBusquedaPorIDCliente }
 
         public enum enTipoCobranza { enCobranzaContado = 0, enCobranzaCredito }
 
@@ -193,8 +193,8 @@ namespace CapaNegocios
         public enum enVisualizarNotasPeriodos
         { enVisualizarNotasPeriodosAbiertos = 0, enVisualizarNotasPeriodosCerrados, enVisualizarNotasTodosLosPeriodos }
 
-        public enum enTipoEdicionMovCuentas { enEdicionMasiva = 0, enEdicionEspecifica }
-        public enum enTipoEdicionMovCuentasEnIngEgr { enEdicionEnIngresos = 0, enEdicionEnEgresos, enNinguno }
+        public enum enTipoEdicionMovCuentas { enEdicionMasiva = 0, enEdicionEspecifica, CuentaAOtraCuenta = enEdicionMasiva }
+        public enum enTipoEdicionMovCuentasEnIngEgr { enEdicionEnIngresos = 0, enEdicionEnEgresos, enNinguno, I = enEdicionEnIngresos }
         public enum enTipoEdicionNotasAsistencias { enAgregacionPorDocente = 0, enModificacionPorAdministrativo }
         public enum enTipoPlanPago { enConPlantillaPlanPago = 0, enSinPlantillaPlanPago }
 

@@ -21,7 +21,7 @@ namespace CapaDatos.Properties
 
 		[ApplicationScopedSetting]
 		[DebuggerNonUserCode]
-		[DefaultSettingValue("Data Source=dbserver.example;Initial Catalog=BDSIC;Persist Security Info=True;User ID=YOUR_USER;Password=YOUR_PASSWORD")]
+		[DefaultSettingValue("Data Source=localhost;Initial Catalog=BDSIC;Persist Security Info=True;User ID=YOUR_USER;Password=YOUR_PASSWORD")]
 		[SpecialSetting(SpecialSetting.ConnectionString)]
 		public string BDSICConnectionString
 		{
