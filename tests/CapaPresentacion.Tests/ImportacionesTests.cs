@@ -52,6 +52,7 @@ public class ImportacionesTests
             new[] { "1", "CDMX", "AAAA800101HDFXXX01", "AAAA800101AB1", "ANA" },
             new[] { "2", "CDMX", "BBBB800101HDFXXX02", "BBBB800101AB2", "BETO" },
             new[] { "3", "JAL", "CCCC800101HDFXXX03", "CCCC800101AB3", "CARLOS" });
+        new NegMdp().VaciarMdp(); // la subida vacía la tabla ya en segundo plano: filas viejas no deben contar
 
         Assert.True(Leer(await _controlador.SubirMdpExcel(Prueba.Archivo("mdp.xlsx", xlsx))).GetProperty("success").GetBoolean());
 
