@@ -3,7 +3,8 @@
 // certificate passwords are left out), names it from the issuer number, the document type and
 // the series-number, computes its digest (hash_cpe, SHA-256 in Base64), writes it to the working
 // folder and hands it to SunatSimulada, the stand-in for the tax authority's web service. The
-// answer (CDR) is written beside it as R-<name>.xml; hash_cdr is its digest. Nothing is signed.
+// answer (CDR) of an accepted document is written beside it as R-<name>.xml; hash_cdr is its
+// digest. Nothing is signed.
 // Working folder: CPEConfig.CarpetaTrabajo, from the environment variable CPE_CARPETA_TRABAJO,
 // by default <temp>/CPE.
 using System;
