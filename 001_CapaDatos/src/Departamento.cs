@@ -10,7 +10,7 @@ namespace CapaDatos {
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="SIS.Departamento")]
 	public class Departamento
 	{		
-		private Link<string> _DepartamentoID;
+		private string _DepartamentoID;
 		private string _DepartamentoNombre;
 		
 		public Departamento()
@@ -22,13 +22,13 @@ namespace CapaDatos {
 		{
 			get
 			{
-				return this._DepartamentoID.Value;
+				return this._DepartamentoID;
 			}
 			set
 			{
-				if ((this._DepartamentoID.Value != value))
+				if ((this._DepartamentoID != value))
 				{
-					this._DepartamentoID.Value = value;
+					this._DepartamentoID = value;
 				}
 			}
 		}
