@@ -127,7 +127,7 @@ namespace CapaDatos
         /// <summary>
         /// IDENTITY means the database assigns this number on insert.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CompraID", DbType="Int NOT NULL IDENTITY")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CompraID", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public int CompraID
         {
             get
@@ -524,7 +524,7 @@ namespace CapaDatos
             }
         }
         
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MedioPagoID", Name="Char(1)")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MedioPagoID", DbType="Char(1)")]
         public char MedioPagoID
         {
             get
