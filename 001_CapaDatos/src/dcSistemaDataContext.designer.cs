@@ -735,7 +735,7 @@ namespace CapaDatos
 			[global::System.Data.Linq.Mapping.ParameterAttribute(Name="TipoSueldoID", DbType="VarChar(2)")] string tipoSueldoID, 
 			[global::System.Data.Linq.Mapping.ParameterAttribute(Name="TipoCondicionID", DbType="VarChar(2)")] string tipoCondicionID, 
 			[global::System.Data.Linq.Mapping.ParameterAttribute(Name="MontoSueldo", DbType="Decimal(7,2)")] System.Nullable<decimal> montoSueldo, 
-			[global::System.Data.Linq.Mapping.ParameterAttribute(Name="PorComision", DbType="Decimal(3,2)")] System.Nullable<decimal> porComision, 
+			[global::System.Data.Linq.Mapping.ParameterAttribute(Name="PorComision", DbType="Decimal(3,1)")] System.Nullable<decimal> porComision, 
 			[global::System.Data.Linq.Mapping.ParameterAttribute(Name="EstadoID", DbType="Char(1)")] System.Nullable<char> estadoID)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), personalSueldoID, personalID, rolID, tipoSueldoID, tipoCondicionID, montoSueldo, porComision, estadoID);
