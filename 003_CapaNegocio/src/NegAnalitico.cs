@@ -38,8 +38,6 @@ namespace CapaNegocio
 
             try
             {
-                VaciarAnalitico();
-
                 using (var dbfTable = Table.Open(dbfPath))
                 {
                     var reader = dbfTable.OpenReader();
@@ -84,16 +82,12 @@ namespace CapaNegocio
                         };
 
                         list.Add(record);
-                        if (list.Count >= 2000)
-                        {
-                            datAnalitico.InsertarBatch(list);
-                            list.Clear();
-                        }
                     }
 
-                    if (list.Count > 0)
+                    VaciarAnalitico();
+                    for (int i = 0; i < list.Count; i += 2000)
                     {
-                        datAnalitico.InsertarBatch(list);
+                        datAnalitico.InsertarBatch(list.GetRange(i, Math.Min(2000, list.Count - i)));
                     }
                 }
                 success = true;
