@@ -45,7 +45,6 @@ namespace CapaNegocio
             try
             {
                 Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
-                VaciarMap();
 
                 await Task.Run(() => {
                     using (var stream = excel ?? File.Open(excelPath, FileMode.Open, FileAccess.Read))
@@ -83,17 +82,13 @@ namespace CapaNegocio
                                 };
 
                                 list.Add(record);
-                                if (list.Count >= 2000)
-                                {
-                                    datMap.InsertarBatch(list);
-                                    list.Clear();
-                                }
                             }
                         } while (reader.NextResult());
 
-                        if (list.Count > 0)
+                        VaciarMap();
+                        for (int i = 0; i < list.Count; i += 2000)
                         {
-                            datMap.InsertarBatch(list);
+                            datMap.InsertarBatch(list.GetRange(i, Math.Min(2000, list.Count - i)));
                         }
                     }
                 });

@@ -32,6 +32,7 @@ public class ImportacionesTests
             new[] { "11", "UR1", "CAT1", "M1", "N1", "PLZ1", "CT001" },
             new[] { "11", "UR2", "CAT2", "M2", "N2", "PLZ2", "CT002" },
             new[] { "12", "UR3", "CAT3", "M3", "N3", "PLZ3", "CT003" });
+        new NegMap().VaciarMap(); // la subida vacía la tabla solo tras leer el archivo, en segundo plano
 
         Assert.True(Leer(await _controlador.SubirMapExcel(Prueba.Archivo("map.xlsx", xlsx))).GetProperty("success").GetBoolean());
 
