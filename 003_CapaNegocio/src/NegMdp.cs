@@ -40,13 +40,13 @@ namespace CapaNegocio
             try
             {
                 Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
-                VaciarMdp();
 
                 await Task.Run(() => {
                     using (var stream = File.Open(excelPath, FileMode.Open, FileAccess.Read))
                     using (var reader = ExcelReaderFactory.CreateReader(stream))
                     {
                         var list = new List<EntMdp>();
+                        var lotes = new List<List<EntMdp>>();
                         do
                         {
                             bool isHeader = true;
@@ -86,15 +86,21 @@ namespace CapaNegocio
                                 list.Add(record);
                                 if (list.Count >= 2000)
                                 {
-                                    datMdp.InsertarBatch(list);
-                                    list.Clear();
+                                    lotes.Add(list);
+                                    list = new List<EntMdp>();
                                 }
                             }
                         } while (reader.NextResult());
 
                         if (list.Count > 0)
                         {
-                            datMdp.InsertarBatch(list);
+                            lotes.Add(list);
+                        }
+
+                        VaciarMdp();
+                        foreach (var lote in lotes)
+                        {
+                            datMdp.InsertarBatch(lote);
                         }
                     }
                 });
