@@ -72,10 +72,10 @@ namespace CapaNegocios
                 {
                     if (_AlmacenModificada[mModificada].AlmacenID == _AlmacenOriginal[mOriginal].AlmacenID)
                     {
-                        // Only a change in name, manager or status marks a row as modified. A row
-                        // that differs only in SucursalID is skipped here.
+                        // Only a change in name, manager, branch or status marks a row as modified.
                         if (_AlmacenModificada[mModificada].AlmacenID == _AlmacenOriginal[mOriginal].AlmacenID &&
                             _AlmacenModificada[mModificada].NombreAlmacen == _AlmacenOriginal[mOriginal].NombreAlmacen &&
+                            _AlmacenModificada[mModificada].SucursalID == _AlmacenOriginal[mOriginal].SucursalID &&
                             _AlmacenModificada[mModificada].PersonalIDEncargado == _AlmacenOriginal[mOriginal].PersonalIDEncargado &&
                             _AlmacenModificada[mModificada].EstadoID == _AlmacenOriginal[mOriginal].EstadoID)
                         { break; }
@@ -111,11 +111,11 @@ namespace CapaNegocios
             //Ingresamos los datos a la lista gFila Original
             foreach (Almacen Fila in mAlmacenes)
             {
-                // The snapshot keeps only the fields compared in mpControlListaDetalle. SucursalID
-                // is not copied.
+                // The snapshot keeps only the fields compared in mpControlListaDetalle.
                 Almacen mFila = new Almacen();
                 mFila.AlmacenID = Fila.AlmacenID;
                 mFila.NombreAlmacen = Fila.NombreAlmacen;
+                mFila.SucursalID = Fila.SucursalID;
                 mFila.PersonalIDEncargado = Fila.PersonalIDEncargado;
                 mFila.EstadoID = Fila.EstadoID;
                 gFilasOriginales.Add(mFila);
@@ -141,7 +141,7 @@ namespace CapaNegocios
         {
             for (int i = 0; i < _Almacen.Count; i++)
             {
-                if (_Almacen[i].NombreAlmacen.Trim() == "")
+                if (_Almacen[i].NombreAlmacen == null || _Almacen[i].NombreAlmacen.Trim() == "")
                 { gCNError.mpAgregarError("El nombre de la fila Nro." + (i + 1).ToString() + " no puede quedar vacio"); }
 
                 if (_Almacen[i].SucursalID == 0)

@@ -64,13 +64,13 @@ namespace CapaNegocios.Tests
         }
 
         [Fact]
-        public void ControlListaDetalle_de_almacen_ignora_cambio_de_sucursal_y_no_elimina()
+        public void ControlListaDetalle_de_almacen_marca_cambio_de_sucursal_y_no_elimina()
         {
             var originales = new List<Almacen> { new Almacen { AlmacenID = 1, NombreAlmacen = "A", SucursalID = 1 }, new Almacen { AlmacenID = 2, NombreAlmacen = "B", SucursalID = 1 } };
             var editadas = new List<Almacen> { new Almacen { AlmacenID = 1, NombreAlmacen = "A", SucursalID = 2 }, new Almacen { AlmacenID = 3, NombreAlmacen = "C", SucursalID = 1 } };
             CNAlmacen.mpControlListaDetalle(editadas, originales);
             Assert.Equal(new byte[] { 3 }, CNAlmacen.gFilasAgregadas.Select(r => r.AlmacenID));
-            Assert.Empty(CNAlmacen.gFilasModificadas);
+            Assert.Equal(new byte?[] { 2 }, CNAlmacen.gFilasModificadas.Select(r => r.SucursalID));
             Assert.Empty(CNAlmacen.gFilasEliminadas);
         }
 
