@@ -51,7 +51,7 @@ namespace CapaNegocios {
                     _Registro = _Lista.Where(x => x.TipoID == 'M' && x.Descripcion == _Descripcion).SingleOrDefault();
                     break;
             }
-            return _Registro.TipoDatosID;
+            return _Registro != null ? _Registro.TipoDatosID : 0;
         }
 
 
