@@ -193,10 +193,9 @@ namespace CapaNegocios
                     List<uspGetCajasPorSucursalResult> Lista = mpObtenerCajaPorSucursal(_Caja.SucursalID, 0);
                     foreach (var reg in Lista)
                     {
-                        // Any existing register with type CH at the branch raises this error. This
-                        // happens even when the register being saved is not CH, and on MC it also
-                        // fires against the register being edited.
-                        if (reg.TipoCajaID == "CH")
+                        // When the register being saved is CH, any other register with type CH at
+                        // the branch raises this error. The register being edited is skipped.
+                        if (_Caja.TipoCajaID == "CH" && reg.TipoCajaID == "CH" && Convert.ToInt16(reg.CajaID) != _Caja.CajaID)
                         {
                             gclError.mpAgregarError("Solo puede existir una caja chica por sucursal");
                             break;
