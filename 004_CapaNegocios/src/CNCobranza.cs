@@ -152,7 +152,7 @@ namespace CapaNegocios
             //validar si el cliente personal es empresa
             if (_C.TipoDocumentoID == 3) //FACTURA GLOBAL
             {
-                if (_C.PersonaID == 2) // JURIDICA
+                if (_C.TipoPersonaID != '2') // JURIDICA
                 {
                     gCNError.mpAgregarError("La factura debe pertenecer a una persona jurídica");
                 }
@@ -182,13 +182,12 @@ namespace CapaNegocios
             // VALIDAMOS LOS DATOS DEL CHEQUE
             if (_C.MedioPagoID == 67)
             {
-                // Trim is called without a null check, so a cheque payment with a null bank or
-                // cheque number throws instead of adding an error.
-                if (_C.BancoID.Trim() == "")
+                // A null or blank bank or cheque number adds an error.
+                if (string.IsNullOrWhiteSpace(_C.BancoID))
                 {
                     gCNError.mpAgregarError("Debe seleccionar un banco. Por favor vuelva a intentar");
                 }
-                if (_C.NroCheque.Trim() == "")
+                if (string.IsNullOrWhiteSpace(_C.NroCheque))
                 {
                     gCNError.mpAgregarError("Debe digitar un número de cheque. Por favor vuelva a intentar");
                 }
