@@ -23,11 +23,11 @@ namespace CapaNegocios
 
         public bool mpAnularCompra(Compra _Compra)
         {
-            // A closed or unopened cash box only records a warning here; it does not stop the
-            // cancellation, which still runs below.
+            // A closed or unopened cash box records a warning here and stops the cancellation.
             if (!CNCaja.mpVerificarEstadoCaja())
             {
                 gCNError.mpAgregarError("Su caja está CERRADA o aún no se ha APERTURADO", enTipoErrores.AtencionNormal);
+                return false;
             }
             try
             {
