@@ -416,7 +416,7 @@ namespace CapaNegocios
                     }
                 }
                 //VERIFICA SI LA CUENTA QUE SE PRETENDE ELIMINAR TIENE MOVIMIENTOS REALIZADOS
-                var xCuenta = gListaCuentas.Where(reg => reg.CuentaID == _Cuenta.CuentaID || reg.GrupoID == _Cuenta.CuentaID);
+                var xCuenta = gListaCuentas.Where(reg => reg.CuentaID == _Cuenta.CuentaID || reg.GrupoID == _Cuenta.CuentaID).ToList();
                 foreach (var reg in xCuenta)
                 {
                     if (reg.CantEgresos > 0 || reg.CantIngresos > 0)
