@@ -170,7 +170,7 @@ namespace CapaNegocios
 
             // A currency ID that converts to 32, a null one, or one whose text is "\0" all count
             // as empty.
-            if (Convert.ToInt32(_Fondo.MonedaID) == 32 || _Fondo.MonedaID == null || Convert.ToString(_Fondo.MonedaID).Trim() == "\\0")
+            if (Convert.ToInt32(_Fondo.MonedaID) == 32 || _Fondo.MonedaID == null || Convert.ToString(_Fondo.MonedaID).Trim() == "\0")
                 gclError.mpAgregarError("El campo moneda no puede quedar vacío");
 
             if (string.IsNullOrEmpty(_Fondo.NombreFondo))
