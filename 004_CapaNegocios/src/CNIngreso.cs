@@ -188,6 +188,7 @@ namespace CapaNegocios
             if (!CNCaja.mpVerificarEstadoCaja())
             {
                 gCNError.mpAgregarError("Su caja está CERRADA o aún no se ha APERTURADO", enTipoErrores.AtencionNormal);
+                return false;
             }
 
 
