@@ -117,7 +117,7 @@ namespace CapaNegocios
 
                 gFilasOriginales.Add(lFila);
             }
-            return gFilasOriginales;
+            return gFilasOriginales.Select(x => new Inventario { InventarioID = x.InventarioID, Descripcion = x.Descripcion, FechaInventario = x.FechaInventario, AlmacenID = x.AlmacenID, NombreAlmacen = x.NombreAlmacen, EstadoID = x.EstadoID }).ToList();
         }
         public static List<uspGetInventarioXIDResult> mpObtenerInventarioXAlmacen(byte _AlmacenID)
         {
@@ -135,7 +135,7 @@ namespace CapaNegocios
             for (int i = 0; i < _Inventario.Count; i++)
             {
                 // Row numbers in the messages start at 1, matching the grid the user sees.
-                if (_Inventario[i].Descripcion.Trim() == "")
+                if ((_Inventario[i].Descripcion ?? "").Trim() == "")
                 {
                     gCNError.mpAgregarError("El nombre de la fila Nro." + (i + 1).ToString() + " no puede quedar vacio");
                 }
