@@ -289,6 +289,7 @@ namespace CapaNegocios
 
             #region Cargando Datos del Usuario
 
+            pPermisosUsuario = new List<ListaPermisosUsuario>();
             List<uspGetPermisosPersonalResult> lDatosPermisos = lContextSistema.uspGetPermisosPersonal(_UsuarioID).ToList();
             foreach (uspGetPermisosPersonalResult _result in lDatosPermisos)
             {
