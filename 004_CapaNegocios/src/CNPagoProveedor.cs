@@ -131,8 +131,8 @@ namespace CapaNegocios
                             ).SingleOrDefault();
 
 
-                        // ItemID is never incremented in this loop, so every detail line is saved
-                        // with item 1.
+                        // ItemID is incremented in this loop, so each detail line is saved
+                        // with its own item number, starting at 1.
                         foreach (PagoProveedorDetalle ing in _D)
                         {
                             db.uspEgresoDetalleInsert(
@@ -154,6 +154,8 @@ namespace CapaNegocios
 
                             //Actualizo saldo en la tabla plan de pago proveedor
                             db.uspPagoProveedorActualizaSaldo(_C.CompraID, ing.NroCuota, ing.Saldo);
+
+                            ItemID += 1;
                         }
 
                         ts.Complete();
