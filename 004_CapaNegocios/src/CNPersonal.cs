@@ -480,7 +480,10 @@ namespace CapaNegocios
                         PersonalResultado = null;
                     }
 
-                    Transaccion.Complete();
+                    if (PersonalResultado != null)
+                    {
+                        Transaccion.Complete();
+                    }
                 }
             }
             return PersonalResultado;
