@@ -281,7 +281,7 @@ namespace CapaNegocios
 
                         // Once the last open cash box has balance rows, the opening balance comes
                         // from them. Otherwise it comes from the stored initial balances of the
-                        // logged-in branch and assigned box, not from the parameters.
+                        // requested branch and box.
                         if (lcLista.Count > 0)
                         {
                             lcTotalBanco = false;
@@ -289,7 +289,7 @@ namespace CapaNegocios
 
                         if (lcTotalBanco)
                         {
-                            row1_SaldoInicial = Convert.ToDecimal(clCaja.mpObtenerSaldosIniciales(CNLogin.pSucursalID, CNLogin.pCajaAsignadaID,
+                            row1_SaldoInicial = Convert.ToDecimal(clCaja.mpObtenerSaldosIniciales(_SucursalID, _CajaID,
                             Convert.ToString(_TablaTiposCaja.Rows[row]["TipoCajaID"]), Convert.ToString(CNLogin.pMedioMovimiento[item].MedioMovimientoID).Trim(),
                             Convert.ToChar(_TablaMonedas[row11].CampoID)));
                         }
@@ -355,9 +355,8 @@ namespace CapaNegocios
             var lcTesoreria = new dcTesoreriaDataContext();
 
             char EstadoID;
-            // The state is looked up for the logged-in branch, while the balances below use the
-            // _SucursalID parameter.
-            var varEstado = lcTesoreria.uspGetEstadoCaja(_CajaID, CNLogin.pSucursalID, _Fecha).SingleOrDefault();
+            // The state and the balances below are both looked up for the _SucursalID parameter.
+            var varEstado = lcTesoreria.uspGetEstadoCaja(_CajaID, Convert.ToByte(_SucursalID), _Fecha).SingleOrDefault();
 
             if (varEstado != null)
             {
