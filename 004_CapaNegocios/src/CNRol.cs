@@ -146,8 +146,8 @@ namespace CapaNegocios
                     {
                         CapaDatos.Rol NuevoRol = new CapaDatos.Rol();
                         // The new ID is the current maximum plus one; for example, a maximum of 7
-                        // gives 8. On an empty table Max throws, and the catch returns null.
-                        int MaxId = dcSistema.Rols.Select(n => n.RolID).Max();
+                        // gives 8. On an empty table the maximum is taken as 0, so the first ID is 1.
+                        int MaxId = dcSistema.Rols.Select(n => (int?)n.RolID).Max() ?? 0;
                         // Convert.ToByte throws above 255, so once the maximum is 255 the insert
                         // fails and null is returned.
                         NuevoRol.RolID = Convert.ToByte(MaxId + 1);
