@@ -127,7 +127,7 @@ namespace CapaNegocios
             for (int i = 0; i < _Sucursal.Count; i++)
             {
                 // Trim makes a name of only spaces count as empty.
-                if (_Sucursal[i].NombreSucursal.Trim() == "")
+                if (_Sucursal[i].NombreSucursal == null || _Sucursal[i].NombreSucursal.Trim() == "")
                 {
                     gclError.mpAgregarError("El nombre de la fila Nro." + (i + 1).ToString() + " no puede quedar vacio");
                 }
@@ -154,12 +154,12 @@ namespace CapaNegocios
                     CapaDatos.Sucursal sucursal = gFilasAgregadas[i];
                     // Name and address are stored in upper case. New branches always get state
                     // 'A', whatever EstadoID the row holds.
-                    dcSistema.uspSucursalInsert(sucursal.NombreSucursal.ToUpper(), sucursal.Direccion.ToUpper(), sucursal.Telefono, 'A', CNLogin.pUsuarioID);
+                    dcSistema.uspSucursalInsert(sucursal.NombreSucursal.ToUpper(), sucursal.Direccion == null ? null : sucursal.Direccion.ToUpper(), sucursal.Telefono, 'A', CNLogin.pUsuarioID);
                 }
                 for (int i = 0; i < gFilasModificadas.Count; i++)
                 {
                     CapaDatos.Sucursal sucursal = gFilasModificadas[i];
-                    dcSistema.uspSucursalUpdate(sucursal.SucursalID, sucursal.NombreSucursal.ToUpper(), sucursal.Direccion.ToUpper(), sucursal.Telefono, sucursal.EstadoID, CNLogin.pUsuarioID);
+                    dcSistema.uspSucursalUpdate(sucursal.SucursalID, sucursal.NombreSucursal.ToUpper(), sucursal.Direccion == null ? null : sucursal.Direccion.ToUpper(), sucursal.Telefono, sucursal.EstadoID, CNLogin.pUsuarioID);
                 }
             }
         }
