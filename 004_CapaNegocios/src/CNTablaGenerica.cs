@@ -1399,9 +1399,9 @@ namespace CapaNegocios
                     // greater than Hora2 the table is empty.
                     for (int i = Hora1; i <= Hora2; i++)
                     {
-                        Minuto2 = 0;
+                        int minInicio = (i == Hora1) ? Minuto1 : 0;
 
-                        int minInicio = Minuto1;
+                        Minuto2 = minInicio;
                         // Every hour except the last runs to minute 59. The last hour stops at the
                         // minute of Filtro2.
                         int minFin = (i == Hora2) ? Minuto2Obj : 59;
