@@ -103,6 +103,10 @@ namespace CapaNegocios {
                     TablaGenerica Fila = gFilasModificadas[i];
                     dc.uspTablaGenericaUpdate(Fila.Identificador, Fila.CampoTitulo, Fila.CampoID, Fila.Descripcion.ToUpper());
                 }
+                for (int i = 0; i < gFilasEliminadas.Count; i++) {
+                    TablaGenerica Fila = gFilasEliminadas[i];
+                    dc.ExecuteCommand("DELETE FROM SIS.TablaGenerica WHERE Identificador = {0} AND CampoID = {1}", Fila.Identificador, Fila.CampoID);
+                }
             }
         }
     }
