@@ -342,7 +342,14 @@ namespace CapaNegocios
                     msgbox = "LA FACTURA NUMERO " + _RegDocumento.SerieComprobante + "-" + _RegDocumento.NumeroComprobante + ", HA SIDO ACEPTADA";
                 }
 
-                var result = _db.uspIngresoUpdateSunat(_Cabecera.MovimientoID, "0", msgbox, "XX", "XX");
+                if (_Cabecera.TipoMovimiento == "E")
+                {
+                    var result = _db.uspEgresoUpdateSunat(Convert.ToInt32(_Cabecera.MovimientoID), "0", "XX", "XX");
+                }
+                else
+                {
+                    var result = _db.uspIngresoUpdateSunat(_Cabecera.MovimientoID, "0", msgbox, "XX", "XX");
+                }
 
 
                 return true;
@@ -593,13 +600,13 @@ namespace CapaNegocios
                 CPE.CPE_DETALLE _RegDetalle = new CPE.CPE_DETALLE();
                 _RegDetalle.UNIDAD_MEDIDA = "NIU";//Articulo unidad de medida
                 _RegDetalle.CANTIDAD = _Detalle[x].Cantidad;
-                // Line amounts come straight from the row (PrecioSinIgv, BaseImponible, MontoIgv)
+                // Line amounts come straight from the row (MonACobrarPrecio, BaseImponibleDetalle, MontoIgvDetalle)
                 // instead of being derived from the tax-inclusive price as in mpEnviarSunat. The
                 // two methods can therefore produce different line figures for the same row.
-                _RegDetalle.PRECIO = _Detalle[x].PrecioSinIgv;
-                _RegDetalle.IMPORTE = _Detalle[x].BaseImponible;
+                _RegDetalle.PRECIO = _Detalle[x].MonACobrarPrecio; //precio incluido impuestos
+                _RegDetalle.IMPORTE = _Detalle[x].BaseImponibleDetalle;
                 _RegDetalle.PRECIO_TIPO_CODIGO = "01"; //01=precio incluido todos los impuestos, 02 = precio sin impuestos, oferta etc
-                _RegDetalle.IGV = _Detalle[x].MontoIgv;
+                _RegDetalle.IGV = _Detalle[x].MontoIgvDetalle;
                 _RegDetalle.COD_TIPO_OPERACION = "10"; //23 detalle - 15 CatalogoNo.52 10 = Gravado - Operación Onerosa
                                                        // CatalogoNo. 05 Afectación del IGV
                                                        //10 Gravado - Operación Onerosa
@@ -623,7 +630,7 @@ namespace CapaNegocios
                                                        //40 Exportación de Bienes o Servicios
                 _RegDetalle.CODIGO = _Detalle[x].CodigoArticulo.ToString(); //detalle
                 _RegDetalle.DESCRIPCION = _Detalle[x].Descripcion.Trim(); //Descripción del Articulo
-                _RegDetalle.SUB_TOTAL = _Detalle[x].BaseImponible; //Base Imponible
+                _RegDetalle.SUB_TOTAL = _Detalle[x].BaseImponibleDetalle; //Base Imponible
                 _RegDetalle.PRECIO_SIN_IMPUESTO = _Detalle[x].PrecioSinIgv; //Base Imponible / Precio sin impuestos
                 _RegDetalle.DESCUENTO = _Detalle[x].MontoDscto;
                 _ListaDetalle.Add(_RegDetalle);
