@@ -21,8 +21,6 @@ namespace CapaNegocios
         /// </summary>
         public List<Coordenada> mpObtenerCoordenadas()
         {
-            gCoordenadas.Clear();
-
             var LinqTablas = from tabla in new dcSistemaDataContext().Coordenadas
                              orderby tabla.Cara, tabla.ID
                              select tabla;
@@ -38,8 +36,6 @@ namespace CapaNegocios
         /// </summary>
         public List<Coordenada> mpObtenerCoordenadas(string _GrupoID)
         {
-            gCoordenadas.Clear();
-
             var LinqTablas = from tabla in new dcSistemaDataContext().Coordenadas
                              where tabla.GrupoID.Trim() == _GrupoID
                              orderby tabla.Cara, tabla.ID
