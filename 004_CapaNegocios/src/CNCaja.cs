@@ -306,9 +306,9 @@ namespace CapaNegocios
         public List<uspGetDatosSaldosCajaResult> mpObtenerUltimaCajaAbiertaConSaldos(DateTime? _Fecha, short _CajaID, short _SucursalID)
         {
             dcTesoreriaDataContext cdcTes = new dcTesoreriaDataContext();
-            // Looks up the status using the session's branch, while the balances below use the
-            // _SucursalID parameter. When no status row exists, 'A' is assumed.
-            uspGetEstadoCajaResult Caja = (from reg in cdcTes.uspGetEstadoCaja(_CajaID, CNLogin.pSucursalID, _Fecha) select reg).SingleOrDefault();
+            // The status and the balances below are both looked up for the _SucursalID parameter.
+            // When no status row exists, 'A' is assumed.
+            uspGetEstadoCajaResult Caja = (from reg in cdcTes.uspGetEstadoCaja(_CajaID, Convert.ToByte(_SucursalID), _Fecha) select reg).SingleOrDefault();
             char _Estado;
             if (Caja != null)
             {
