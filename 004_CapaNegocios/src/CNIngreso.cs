@@ -419,7 +419,7 @@ namespace CapaNegocios
             // Payment method 67 is cheque: bank, account and cheque number are required.
             if (_ICabe.MedioPagoID == 67) //PAGO CON CHEQUE
             {
-                if (_ICabe.BancoID.Trim() == "")
+                if (string.IsNullOrWhiteSpace(_ICabe.BancoID))
                 {
                     gCNError.mpAgregarError("Debe seleccionar un banco.");
                 }
@@ -427,7 +427,7 @@ namespace CapaNegocios
                 {
                     gCNError.mpAgregarError("Debe seleccionar una cuenta bancaria.");
                 }
-                if (_ICabe.NroCheque.Trim() == "")
+                if (string.IsNullOrWhiteSpace(_ICabe.NroCheque))
                 {
                     gCNError.mpAgregarError("Debe digitar un número de cheque.");
                 }
