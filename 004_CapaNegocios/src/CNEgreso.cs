@@ -516,6 +516,7 @@ namespace CapaNegocios
             if (!CNCaja.mpVerificarEstadoCaja())
             {
                 gCNError.mpAgregarError("Su caja está CERRADA o aún no se ha APERTURADO", enTipoErrores.AtencionNormal);
+                return false;
             }
 
             dcTesoreriaDataContext dc = new dcTesoreriaDataContext();
@@ -539,6 +540,7 @@ namespace CapaNegocios
             if (!CNCaja.mpVerificarEstadoCaja())
             {
                 gCNError.mpAgregarError("Su caja está CERRADA o aún no se ha APERTURADO", enTipoErrores.AtencionNormal);
+                return false;
             }
             dcTesoreriaDataContext dc = new dcTesoreriaDataContext();
             try
