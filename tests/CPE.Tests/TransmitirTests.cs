@@ -134,8 +134,8 @@ namespace CPE.Tests
             var lCabecera = new uspGetIngresoEgresoElectronicoResult { SerieNumero = "B004-" + lNumero, TipoDocumentoID = 1, BaseImponible = 120, MontoIgv = 21.6m, MontoTotal = 141.6m };
             var lDetalle = new List<uspGetIngresoEgresoElectronicoResult>
             {
-                new uspGetIngresoEgresoElectronicoResult { CodigoArticulo = 7, Descripcion = "PENSION ", Cantidad = 1, PrecioSinIgv = 100, BaseImponible = 100, MontoIgv = 18 },
-                new uspGetIngresoEgresoElectronicoResult { CodigoArticulo = 8, Descripcion = "CARNET", Cantidad = 2, PrecioSinIgv = 10, BaseImponible = 20, MontoIgv = 3.6m }
+                new uspGetIngresoEgresoElectronicoResult { CodigoArticulo = 7, Descripcion = "PENSION ", Cantidad = 1, MonACobrarPrecio = 118, PrecioSinIgv = 100, BaseImponible = 120, MontoIgv = 21.6m, BaseImponibleDetalle = 100, MontoIgvDetalle = 18 },
+                new uspGetIngresoEgresoElectronicoResult { CodigoArticulo = 8, Descripcion = "CARNET", Cantidad = 2, MonACobrarPrecio = 11.8m, PrecioSinIgv = 10, BaseImponible = 120, MontoIgv = 21.6m, BaseImponibleDetalle = 20, MontoIgvDetalle = 3.6m }
             };
             var lCliente = new DATOSCLIENTE { NroDocumentoCliente = "12345678", RazonSocialCliente = "CLIENTE", TipoDocumentoCliente = Enumeraciones.TipoDocumentoClienteEmpresa.DNI };
 
@@ -145,6 +145,8 @@ namespace CPE.Tests
             Assert.Equal("141.6", (string)lXml.Element("TOTAL"));
             Assert.Equal("3", (string)lXml.Element("TIPO_PROCESO"));
             Assert.Equal(new[] { "PENSION", "CARNET" }, lXml.Element("detalle").Elements().Select(x => (string)x.Element("DESCRIPCION")));
+            // Cada línea lleva su precio con IGV, su base y su IGV, no los del documento.
+            Assert.Equal(new[] { "118/100/18", "11.8/20/3.6" }, lXml.Element("detalle").Elements().Select(x => x.Element("PRECIO").Value + "/" + x.Element("IMPORTE").Value + "/" + x.Element("IGV").Value));
         }
 
         [Theory]

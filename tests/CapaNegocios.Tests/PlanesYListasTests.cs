@@ -64,6 +64,14 @@ namespace CapaNegocios.Tests
         }
 
         [Fact]
+        public void Horas_entre_dos_filtros_empiezan_en_el_minuto_de_inicio()
+        {
+            var horas = new CNTablaGenerica().mpLlenarTabla(enTabla.Horas, "08:30", "09:10").Rows.Cast<System.Data.DataRow>().Select(r => (string)r["Hora"]).ToList();
+            Assert.Equal(41, horas.Count);
+            Assert.Equal(new[] { "08:30", "08:59", "09:00", "09:10" }, new[] { horas[0], horas[29], horas[30], horas[40] });
+        }
+
+        [Fact]
         public void ControlListaDetalle_de_almacen_marca_cambio_de_sucursal_y_no_elimina()
         {
             var originales = new List<Almacen> { new Almacen { AlmacenID = 1, NombreAlmacen = "A", SucursalID = 1 }, new Almacen { AlmacenID = 2, NombreAlmacen = "B", SucursalID = 1 } };

@@ -40,6 +40,7 @@ namespace CapaNegocios.Tests
         [Theory]
         [InlineData("Norte", (byte)1, "")]
         [InlineData("  ", (byte)1, "El nombre de la fila Nro.2 no puede quedar vacio")]
+        [InlineData(null, (byte)1, "El nombre de la fila Nro.2 no puede quedar vacio")]
         [InlineData("", (byte)0, "El nombre de la fila Nro.2 no puede quedar vacio|La sucursal de la fila Nro.2 no puede quedar vacia")]
         public void Almacen_valida_cada_fila(string _Nombre, byte _SucursalID, string _Errores)
         {
@@ -120,6 +121,7 @@ namespace CapaNegocios.Tests
         [InlineData((short)2, 'S', "Caja chica", "")]
         [InlineData(null, 'S', "Caja chica", "El campo banco no puede quedar vacío")]
         [InlineData((short)2, ' ', "", "El campo moneda no puede quedar vacío|El campo descripción no puede quedar vacío")]
+        [InlineData((short)2, '\0', "Caja chica", "El campo moneda no puede quedar vacío")]
         public void Fondo_valida_campos(short? _BancoID, char _MonedaID, string _Nombre, string _Errores)
         {
             var fondo = new Fondo { BancoID = _BancoID, MonedaID = _MonedaID, NombreFondo = _Nombre, CtaCte = "191-123" };

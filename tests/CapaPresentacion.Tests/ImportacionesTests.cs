@@ -46,6 +46,14 @@ public class ImportacionesTests
     }
 
     [Fact]
+    public async Task Map_ArchivoIlegible_ConservaLasFilas()
+    {
+        LlenarMap("11", "12");
+        await Assert.ThrowsAnyAsync<Exception>(() => new NegMap().ProcesarExcelAsync(new MemoryStream(new byte[] { 1, 2, 3 })));
+        Assert.Equal(2, GridMap().Total);
+    }
+
+    [Fact]
     public async Task Mdp_SubirExcel_LlenaElGridBuscaYVacia()
     {
         var xlsx = Prueba.Xlsx(
