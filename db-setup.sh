@@ -9,4 +9,4 @@ CREATE DATABASE IF NOT EXISTS conciliacion CHARACTER SET utf8mb4;
 CREATE USER IF NOT EXISTS 'conciliacion'@'localhost' IDENTIFIED BY 'conciliacion';
 GRANT ALL PRIVILEGES ON conciliacion.* TO 'conciliacion'@'localhost';
 SQL
-mariadb conciliacion < 005_CapaPresentacion/src/CapaDatos/schema.sql
+mariadb conciliacion < CapaPresentacion/src/CapaDatos/schema.sql

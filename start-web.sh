@@ -5,7 +5,7 @@
 # the imports write files named like C:\Projects\Conciliacion\... into the current folder.
 set -euo pipefail
 cd "$(dirname "$0")"
-proyecto="$PWD/005_CapaPresentacion/src/CapaPresentacion"
+proyecto="$PWD/CapaPresentacion/src/CapaPresentacion"
 bash db-setup.sh
 dotnet build "$proyecto/CapaPresentacion.csproj" -c Release
 trabajo="${WEB_WORKDIR:-/tmp/conciliacion-web}"
