@@ -179,7 +179,7 @@ namespace CapaNegocio
                         }
                     }
 
-                    // 5. Insertar en MySQL (Filiaciones) mediante Bulk Insert (BATCH-2)
+                    // 5. Insertar en MySQL (Filiaciones) mediante Bulk Insert
                     if (listaLocal.Count > 0)
                     {
                         var datFiliaciones = new DatFiliaciones();
@@ -231,7 +231,7 @@ namespace CapaNegocio
                     "COD03", "FONE", "ACT_PLZ", "ACT_RFC", "ANT_LIC"
                 };
 
-                // BATCH-1: Leer todo a CSV temporal primero
+                // Leer todo a CSV temporal primero
                 using (var dbfTable = NDbfReader.Table.Open(dbfPath))
                 {
                     var reader = dbfTable.OpenReader();
