@@ -51,7 +51,7 @@ namespace CapaNegocio
             catch { /* Ignorar errores */ }
         }
 
-        public async Task<bool> ProcesarBKAAsync(string bakPath)
+        public async Task<bool> ProcesarBAKAsync(string bakPath)
         {
             string uniqueId = Guid.NewGuid().ToString("N").Substring(0, 8);
             string dbName = "TempAnal_" + uniqueId;

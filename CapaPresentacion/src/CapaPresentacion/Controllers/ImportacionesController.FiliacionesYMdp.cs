@@ -71,7 +71,7 @@ namespace CapaPresentacion.Controllers
                     {
                         try
                         {
-                            await _negFiliaciones.ProcesarBKAAsync(dumpPath);
+                            await _negFiliaciones.ProcesarBAKAsync(dumpPath);
                         }
                         catch (Exception ex)
                         {
