@@ -182,7 +182,6 @@ namespace CapaNegocio
                     // 5. Insertar en MySQL (Filiaciones) mediante Bulk Insert
                     if (listaLocal.Count > 0)
                     {
-                        var datFiliaciones = new DatFiliaciones();
                         datFiliaciones.VaciarDatos();
                         success = datFiliaciones.InsertarBulk(listaLocal);
                     }
@@ -239,8 +238,8 @@ namespace CapaNegocio
                     {
                         while (reader.Read())
                         {
-                            string[] valuesArr = new string[33];
-                            for (int i = 0; i < 33; i++)
+                            string[] valuesArr = new string[columnasEsperadas.Count];
+                            for (int i = 0; i < columnasEsperadas.Count; i++)
                             {
                                 string col = columnasEsperadas[i];
                                 string val = "";

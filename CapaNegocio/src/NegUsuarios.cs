@@ -40,12 +40,10 @@ namespace CapaNegocio
         public Usuario Loguear(string alias, string claveTextoPlano)
         {
             // 1. Aquí aplicamos la regla de negocio: Encriptar antes de enviar a datos
-            string claveEncriptada = Seguridad.GenerarSHA256(claveTextoPlano);
+            string claveSha256Hex = Seguridad.GenerarSHA256(claveTextoPlano);
 
             // 2. Enviamos a la capa de datos a hacer la consulta
-            Usuario usuario = datUsuarios.Autenticar(alias, claveEncriptada);
-
-            return usuario;
+            return datUsuarios.Autenticar(alias, claveSha256Hex);
         }
     }
 }
