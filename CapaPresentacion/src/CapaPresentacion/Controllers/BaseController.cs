@@ -17,7 +17,7 @@ public class BaseController : Controller
             if (request.Headers.XRequestedWith == "XMLHttpRequest" || !HttpMethods.IsGet(request.Method))
             {
                 string mensaje = "Sesión expirada. Por favor inicie sesión de nuevo.";
-                context.Result = new JsonResult(new { success = false, mensaje = mensaje, message = mensaje }) { StatusCode = 401 };
+                context.Result = new JsonResult(new { success = false, mensaje = mensaje, message = mensaje }) { StatusCode = StatusCodes.Status401Unauthorized };
             }
             else
             {

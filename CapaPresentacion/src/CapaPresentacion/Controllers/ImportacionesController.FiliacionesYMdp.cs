@@ -188,7 +188,7 @@ namespace CapaPresentacion.Controllers
             }
             catch (Exception ex)
             {
-                return StatusCode(500, ex.Message);
+                return StatusCode(StatusCodes.Status500InternalServerError, ex.Message);
             }
         }
 
@@ -287,7 +287,7 @@ namespace CapaPresentacion.Controllers
             }
             catch (Exception ex)
             {
-                return StatusCode(500, ex.Message);
+                return StatusCode(StatusCodes.Status500InternalServerError, ex.Message);
             }
         }
 
@@ -385,7 +385,7 @@ namespace CapaPresentacion.Controllers
             catch (Exception ex)
             {
                 System.IO.File.WriteAllText(@"C:\Projects\Conciliacion\Docs\ParseExcel\error_grid_mdp.txt", ex.ToString());
-                return StatusCode(500, ex.Message);
+                return StatusCode(StatusCodes.Status500InternalServerError, ex.Message);
             }
         }
     }
