@@ -404,9 +404,9 @@ namespace CPE
                 }
 
                 // CODIGO and DESCRIPCION are trimmed of surrounding spaces, and both must be
-                // non-null on every input line or ToString throws.
-                Detalle.CODIGO = _DetalleDocumento[i].CODIGO.ToString().Trim();
-                Detalle.DESCRIPCION = _DetalleDocumento[i].DESCRIPCION.ToString().Trim();
+                // non-null on every input line or Trim throws.
+                Detalle.CODIGO = _DetalleDocumento[i].CODIGO.Trim();
+                Detalle.DESCRIPCION = _DetalleDocumento[i].DESCRIPCION.Trim();
                 Detalle.PRECIO_SIN_IMPUESTO = Convert.ToDecimal(_DetalleDocumento[i].PRECIO_SIN_IMPUESTO);
                 lDetalleDocumento.Add(Detalle);
             }
@@ -464,7 +464,6 @@ namespace CPE
         {
             CPE lDocumentoEnviarSunat = new CPE();
             CPEConfig lEnviarDocumentoSunat = new CPEConfig();
-            Dictionary<string, string> lRecibirRespuestaSunat = new Dictionary<string, string>();
             CPE_RTA lRecibirRespuesta;
 
             switch (_TipoProceso)
@@ -768,8 +767,8 @@ namespace CPE
                     Detalle.IGV = Convert.ToDecimal(_DetalleDocumento[i].IGV);
                 }
 
-                Detalle.CODIGO = _DetalleDocumento[i].CODIGO.ToString().Trim();
-                Detalle.DESCRIPCION = _DetalleDocumento[i].DESCRIPCION.ToString().Trim();
+                Detalle.CODIGO = _DetalleDocumento[i].CODIGO.Trim();
+                Detalle.DESCRIPCION = _DetalleDocumento[i].DESCRIPCION.Trim();
                 Detalle.PRECIO_SIN_IMPUESTO = Convert.ToDecimal(_DetalleDocumento[i].PRECIO_SIN_IMPUESTO);
                 lDetalleDocumento.Add(Detalle);
             }
@@ -803,7 +802,6 @@ namespace CPE
                                     int _NroCorrelativoBajaBoletaXDia)
         {
 
-            CPE enviarDocumento = new CPE();
             CPEConfig lEnviarDocumentoSunat = new CPEConfig();
             Dictionary<string, string> lRecibirRespuestaSunat = new Dictionary<string, string>();
             CPE_RTA lRecibirRespuesta;
@@ -1003,7 +1001,6 @@ namespace CPE
                                      int _NroCorrelativoBajaFacturaXDia)
         {
             List<CPE_BAJA_DETALLE> lDetalleDocumento = new List<CPE_BAJA_DETALLE>();
-            CPE enviarDocumentoSunat = new CPE();
             CPEConfig lEnviarDocumentoSunat = new CPEConfig();
             Dictionary<string, string> lRecibirRespuestaSunat = new Dictionary<string, string>();
             CPE_RTA lRecibirRespuesta;
@@ -1103,7 +1100,6 @@ namespace CPE
                                          int _NroCorrelativoAnulacionXDia)
         {
             CONSULTA_TICKET consultaTicket = new CONSULTA_TICKET();
-            CPE lDocumentoEnviarSunat = new CPE();
             CPEConfig lEnviarDocumentoSunat = new CPEConfig();
             Dictionary<string, string> lRecibirRespuestaSunat = new Dictionary<string, string>();
             CPE_RTA lRecibirRespuesta;
@@ -1317,9 +1313,8 @@ namespace CPE
         /// </summary>
         public static string mpNumerosAletrasMoneda(string num)
         {
-            String res, dec = "", ent, letrs = "";
+            String dec = "";
             Int64 decValor, entero;
-            int pos;
             double numValor;
             #region Validar el número
             try
@@ -1357,8 +1352,7 @@ namespace CPE
             }
 
             // Only the truncated integer goes to the word builder. The cents never go through it.
-            res = mpLetrasMoneda(Convert.ToDouble(entero)) + dec;
-            return res;
+            return mpLetrasMoneda(entero) + dec;
         }
 
         ///Convierte los números a letras

@@ -37,8 +37,7 @@ namespace CPE
         /// <summary>Solo genera y guarda el XML del comprobante.</summary>
         public void GenerarSoloXML(CPE cpe)
         {
-            string lHash;
-            mpGuardarXML(mpNombreComprobante(cpe), cpe, out lHash);
+            mpGuardarXML(mpNombreComprobante(cpe), cpe, out _);
         }
 
         /// <summary>Envía el resumen diario de boletas; el ticket vuelve en msj_sunat.</summary>
