@@ -46,15 +46,15 @@ namespace CapaNegocios
         /// reloaded from the database, so a product with several rows is replaced as a whole and a
         /// deleted one simply disappears.
         /// </summary>
-        public static void mlInsertarOModificarDatosArticulosVirtuales(Articulo _ArticuloID)
+        public static void mlInsertarOModificarDatosArticulosVirtuales(Articulo _Articulo)
         {
             CNReportes lCNReportes = new CNReportes();
             List<uspGetArticuloResult> lListaArticulo;
 
-            lListaArticulo= lCNReportes.mpObtenerArticulos(_ArticuloID.ArticuloID, 0, 0, "");
+            lListaArticulo= lCNReportes.mpObtenerArticulos(_Articulo.ArticuloID, 0, 0, "");
             // Assumes gListaArticulos has already been loaded; unlike the sale-format cache below,
             // it is not loaded here when null.
-            gListaArticulos.RemoveAll(x => x.ArticuloID == _ArticuloID.ArticuloID);
+            gListaArticulos.RemoveAll(x => x.ArticuloID == _Articulo.ArticuloID);
             gListaArticulos.AddRange(lListaArticulo);
 
             // Loads the sale-format cache first if needed, because RemoveAll on a null list would
@@ -62,8 +62,8 @@ namespace CapaNegocios
             if (gListaArticuloPresentacionPrecio == null)
                 mpObtenerArticulosPresentacionPrecioAll();
 
-            gListaArticuloPresentacionPrecio.RemoveAll(x => x.ArticuloID == _ArticuloID.ArticuloID);
-            gListaArticuloPresentacionPrecio.AddRange(lCNReportes.mpObtenerArticuloPresentacionPrecio(_ArticuloID.ArticuloID));
+            gListaArticuloPresentacionPrecio.RemoveAll(x => x.ArticuloID == _Articulo.ArticuloID);
+            gListaArticuloPresentacionPrecio.AddRange(lCNReportes.mpObtenerArticuloPresentacionPrecio(_Articulo.ArticuloID));
         }
         public static List<uspGetArticuloPresentacionPrecioResult> mpObtenerArticulosPresentacionPrecioAll()
         {

@@ -4,7 +4,6 @@ using System.Linq;
 using CapaDatos;
 using System.Transactions;
 using System.Windows.Forms;
-using CNEnumeracione=CapaNegocios.CNEnumeraciones;
 using System.Data;
 using CPE;
 
@@ -222,7 +221,7 @@ namespace CapaNegocios
         /// </summary>
         public int mpGrabarDatosCobranzaEnCaja(CNEnumeraciones.enTipoBusquedaCobranza _TipoCobranza, DATOSCLIENTE _DatosCliente, Ingreso _Ingreso, IList<IngresoDetalle> _IngresoDetalle, List<PlanPagoCliente> _PlanPagoCliente, List<uspGetPagoAdelantadoClienteResult> _PlanSaldoCliente, CNEnumeraciones.enModoEdicion _Accion)
         {
-            int _insertarPlanPago = 0;
+            int _IngresoID = 0;
             // Nothing is written unless validation passes, and validation also fills in
             // FechaProceso, which every insert below relies on.
             if (mlValidarDatos(_Ingreso, _IngresoDetalle))
@@ -241,7 +240,7 @@ namespace CapaNegocios
                         // The new income ID is both the normal return value and the key tying each
                         // cobranza record below to this income; 0 means validation failed or an
                         // exception was caught.
-                        _insertarPlanPago = Convert.ToInt32(_ObjResultado.UltimoIngresoID);
+                        _IngresoID = Convert.ToInt32(_ObjResultado.UltimoIngresoID);
 
                         //insertamos la detalle de la cabecera
                         foreach (IngresoDetalle _ID in _IngresoDetalle)
@@ -257,16 +256,16 @@ namespace CapaNegocios
                         {
                             //ACTUALIZAMOS EL PLAN PAGO CLIENTE Y MONTO_CUOTAS_AGRUPADAS
 
-                            decimal _SaldoCuota;
+                            decimal _MontoPagado;
                             foreach (PlanPagoCliente nPP in _PlanPagoCliente)
                             {
-                                // Despite its name, _SaldoCuota holds the amount applied to this
+                                // _MontoPagado holds the amount applied to this
                                 // instalment: for MontoCuota 150 and SaldoCuota 50 it is 100. Null
                                 // amounts convert to 0.
-                                _SaldoCuota = System.Convert.ToDecimal(nPP.MontoCuota) - System.Convert.ToDecimal(nPP.SaldoCuota);
-                                gdcTesoreria.uspPlanPagoClienteDeudaUpdate(nPP.PlanPagoClienteID, nPP.NroCuota, nPP.MontoCuota, _SaldoCuota, _Ingreso.FechaProceso, CNLogin.pUsuarioID);
+                                _MontoPagado = System.Convert.ToDecimal(nPP.MontoCuota) - System.Convert.ToDecimal(nPP.SaldoCuota);
+                                gdcTesoreria.uspPlanPagoClienteDeudaUpdate(nPP.PlanPagoClienteID, nPP.NroCuota, nPP.MontoCuota, _MontoPagado, _Ingreso.FechaProceso, CNLogin.pUsuarioID);
                                 //REGISTROS DE COBRANZA
-                                gdcTesoreria.uspRegistroCobranzaInsert(nPP.PlanPagoClienteID, nPP.MovimientoID, _insertarPlanPago, _Ingreso.FechaProceso, _SaldoCuota, 'N', CNLogin.pUsuarioID);
+                                gdcTesoreria.uspRegistroCobranzaInsert(nPP.PlanPagoClienteID, nPP.MovimientoID, _IngresoID, _Ingreso.FechaProceso, _MontoPagado, 'N', CNLogin.pUsuarioID);
 
                             }
 
@@ -302,13 +301,13 @@ namespace CapaNegocios
                                         // amount, not of this payment: a movement of 1000 at 5
                                         // percent books 50.
                                         decimal _MontoDscto = Convert.ToDecimal(_ObjResultadoDescuento.MontoMovimiento) * Convert.ToDecimal(_ObjResultadoDescuento.PorcentajeDcto) / 100;
-                                        string _Mes = "POR DESCUENTO EN VENTA NRO " + _ObjResultadoDescuento.MovimientoID;
+                                        string _Descripcion = "POR DESCUENTO EN VENTA NRO " + _ObjResultadoDescuento.MovimientoID;
 
                                         //insertamos la cabecera EGRESO
                                         uspEgresoInsertResult _ObjResultadoEgreso = gdcTesoreria.uspEgresoInsert(CNLogin.pCajaAsignadaID, Convert.ToString(_Ingreso.TipoFondoID), _Ingreso.MedioPagoID, _Ingreso.TipoDocumentoID, _Ingreso.NroDocRef, _Ingreso.MonedaID, _Ingreso.BancoID, _Ingreso.CuentaBancoID, null, _Ingreso.TipoCambio, _Ingreso.NroCheque, "DSC", _Ingreso.TipoDocumentoID, null, _Ingreso.SerieNumero, _Ingreso.TipoPersonaID, _Ingreso.PersonaID, CNLogin.pFechaProceso, _Ingreso.FechaProceso, _Ingreso.FechaProceso, 'N', _Ingreso.IncluyeIgv, null, _Ingreso.BaseImponible, _Ingreso.MontoIgv, _ObjResultadoDescuento.PorcentajeDcto, Convert.ToDecimal(_MontoDscto), Convert.ToDecimal(0), null, CNLogin.pUsuarioID, CNLogin.pSucursalID).SingleOrDefault<uspEgresoInsertResult>();
 
                                         //insertamos la detalle de la cabecera
-                                        gdcTesoreria.uspEgresoDetalleInsert(Convert.ToInt32(_ObjResultadoEgreso.UltimoEgresoID), null, null, null, null, _Mes, 0, false, 0, 0, 0, Convert.ToDecimal(_MontoDscto), Convert.ToDecimal(_MontoDscto));
+                                        gdcTesoreria.uspEgresoDetalleInsert(Convert.ToInt32(_ObjResultadoEgreso.UltimoEgresoID), null, null, null, null, _Descripcion, 0, false, 0, 0, 0, Convert.ToDecimal(_MontoDscto), Convert.ToDecimal(_MontoDscto));
 
                                     }
                                 }
@@ -426,7 +425,7 @@ namespace CapaNegocios
                                     // than as a failure to save.
                                     if (_Trama.cod_sunat != "0")
                                     {
-                                        _insertarPlanPago = -1;
+                                        _IngresoID = -1;
                                     }
 
                                     //los resultados es de uspIngresoInsert -IngresoID (el de arriba)
@@ -445,10 +444,10 @@ namespace CapaNegocios
                 catch (Exception ex)
                 {
                     gCNError.mpAgregarError(ex.Message, enTipoErrores.ErrorGrave);
-                    _insertarPlanPago = 0;
+                    _IngresoID = 0;
                 }
             }
-            return _insertarPlanPago;
+            return _IngresoID;
         }
 
       

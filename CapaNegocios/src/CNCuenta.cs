@@ -131,9 +131,9 @@ namespace CapaNegocios
             {
                 bool xExisteFilaOriginal = false;
                 //CADA FILA DE LA ORIGINAL QUE COINCIDA CON ALGUNA DE LA MODIFICADA LA DARÁ COMO TRUE, DE CASO CONTRARIO DARÁ FALSE
-                for (int xFilaOrig = 0; xFilaOrig < CuentaModificada.Count; xFilaOrig++)
+                for (int xFilaModif = 0; xFilaModif < CuentaModificada.Count; xFilaModif++)
                 {
-                    if (CuentaOriginal[xFila].CuentaID == CuentaModificada[xFilaOrig].CuentaID)
+                    if (CuentaOriginal[xFila].CuentaID == CuentaModificada[xFilaModif].CuentaID)
                     {
                         xExisteFilaOriginal = true;
                         break;

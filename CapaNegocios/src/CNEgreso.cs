@@ -190,7 +190,7 @@ namespace CapaNegocios
             }
 
             dcTesoreriaDataContext dc = new dcTesoreriaDataContext();
-            dcLogisticaDataContext dctna = new dcLogisticaDataContext();
+            dcLogisticaDataContext dcLogistica = new dcLogisticaDataContext();
             // This list is read before validation and outside the scope. An invoice with no sold
             // articles makes lValores[0] below throw. That exception is caught at the bottom and
             // the method returns false.
@@ -211,12 +211,12 @@ namespace CapaNegocios
                 }
 
                 // Both data contexts write inside this one scope: the egreso rows go through dc
-                // and the stock movement through dctna. A failure anywhere before Complete,
+                // and the stock movement through dcLogistica. A failure anywhere before Complete,
                 // including a SUNAT rejection, rolls back all of them. Two connections in one
                 // scope can be promoted to a distributed transaction.
                 using (TransactionScope scope = new TransactionScope())
                 {
-                    var iCajaAperturada = dc.uspEgresoInsert(
+                    var lEgresoInsertado = dc.uspEgresoInsert(
                     CNLogin.pCajaAsignadaID,
                     Convert.ToString(_ECabe.TipoFondoID),
                     _ECabe.MedioPagoID,
@@ -253,7 +253,7 @@ namespace CapaNegocios
                     // at least one item or this indexer throws.
                     var _DetalleE = lEDeta[0];
                         dc.uspEgresoDetalleInsert(
-                          Convert.ToInt32(iCajaAperturada.UltimoEgresoID),
+                          Convert.ToInt32(lEgresoInsertado.UltimoEgresoID),
                           _DetalleE.PlanPagoID,
                           _DetalleE.ConceptoID,
                           _DetalleE.CuentaID,
@@ -269,7 +269,7 @@ namespace CapaNegocios
 
                     // A single movement header of type 'E' / "AN" brings the sold stock back in.
                     // Its inventory and warehouse are taken from the first sold article.
-                    var _IdEntradaAnulada = dctna.uspMovimientoArticuloInsert(
+                    var _IdEntradaAnulada = dcLogistica.uspMovimientoArticuloInsert(
                         'E',
                         "AN",
                         1,
@@ -294,7 +294,7 @@ namespace CapaNegocios
 
                     foreach (var item in lValores)
                     {
-                        dctna.uspMovimientoArticuloDetalleInsert(
+                        dcLogistica.uspMovimientoArticuloDetalleInsert(
                             Convert.ToInt32(_IdEntradaAnulada.UltimoIDMovimiento),
                             'E',
                             lValores[0].InventarioID,
@@ -445,7 +445,7 @@ namespace CapaNegocios
                         // placeholders, and the whole scope is committed.
                         if (_Transmitir.mpConsultaDocumentoEnvioExitoso(_Datos_Empresa, Convert.ToInt16(_ECabe.TipoDocumentoID), _DocumentoReferencia))
                         {
-                            dc.uspEgresoUpdateSunat(Convert.ToInt32(iCajaAperturada.UltimoEgresoID), "0", "XX", "XX");
+                            dc.uspEgresoUpdateSunat(Convert.ToInt32(lEgresoInsertado.UltimoEgresoID), "0", "XX", "XX");
                             scope.Complete();
                             // Returning inside the using block still disposes the scope after
                             // Complete, so the update above is committed.
@@ -487,7 +487,7 @@ namespace CapaNegocios
 
                         // The SUNAT result code and both hashes are kept on the egreso row. This
                         // is the only place where the new egreso records a real transmission.
-                        dc.uspEgresoUpdateSunat(Convert.ToInt32(iCajaAperturada.UltimoEgresoID), _Rta.cod_sunat, _Rta.hash_cpe, _Rta.hash_cdr);
+                        dc.uspEgresoUpdateSunat(Convert.ToInt32(lEgresoInsertado.UltimoEgresoID), _Rta.cod_sunat, _Rta.hash_cpe, _Rta.hash_cdr);
                     }
 
                     
@@ -604,7 +604,7 @@ namespace CapaNegocios
 
                 using (TransactionScope scope = new TransactionScope())
                 {
-                    var iCajaAperturada = dc.uspEgresoInsert(
+                    var lEgresoInsertado = dc.uspEgresoInsert(
                     CNLogin.pCajaAsignadaID,
                     Convert.ToString(_ECabe.TipoFondoID),
                     Convert.ToInt16(_ECabe.MedioPagoID),
@@ -640,7 +640,7 @@ namespace CapaNegocios
                     foreach (EgresoDetalle item in lEDeta)
                     {
                         dc.uspEgresoDetalleInsert(
-                            Convert.ToInt32(iCajaAperturada.UltimoEgresoID),
+                            Convert.ToInt32(lEgresoInsertado.UltimoEgresoID),
                             item.PlanPagoID,
                             item.ConceptoID,
                             item.CuentaID,
@@ -662,7 +662,7 @@ namespace CapaNegocios
                     scope.Complete();
                     // The id is read after Complete, but the commit happens only when the scope is
                     // disposed at the end of the using block.
-                    iRetorno = Convert.ToInt32(iCajaAperturada.UltimoEgresoID);
+                    iRetorno = Convert.ToInt32(lEgresoInsertado.UltimoEgresoID);
                     return iRetorno;
                 }
             }
@@ -689,7 +689,7 @@ namespace CapaNegocios
 
                 using (TransactionScope scope = new TransactionScope())
                 {
-                    var iCajaAperturada = dc.uspEgresoInsert(
+                    var lEgresoInsertado = dc.uspEgresoInsert(
                     CNLogin.pCajaAsignadaID,
                     Convert.ToString(_ECabe.TipoFondoID),
                     Convert.ToInt16(_ECabe.MedioPagoID),
@@ -725,7 +725,7 @@ namespace CapaNegocios
                     foreach (EgresoDetalle item in lEDeta)
                     {
                         dc.uspEgresoDetalleInsert(
-                            Convert.ToInt32(iCajaAperturada.UltimoEgresoID),
+                            Convert.ToInt32(lEgresoInsertado.UltimoEgresoID),
                             item.PlanPagoID,
                             item.ConceptoID,
                             item.CuentaID,
@@ -749,7 +749,7 @@ namespace CapaNegocios
                     }
 
                     scope.Complete();
-                    iRetorno = Convert.ToInt32(iCajaAperturada.UltimoEgresoID);
+                    iRetorno = Convert.ToInt32(lEgresoInsertado.UltimoEgresoID);
                     return iRetorno;
                 }
             }

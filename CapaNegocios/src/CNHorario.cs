@@ -27,17 +27,17 @@ namespace CapaNegocios
             return qlHorario;
         }
 
-        public void mpEliminarHorario(int _Horario)
+        public void mpEliminarHorario(int _HorarioID)
         {
             try
             {
-                gdcempresa.uspEliminarHorarioPersonal(_Horario);
+                gdcempresa.uspEliminarHorarioPersonal(_HorarioID);
 
                 // The cached entry is removed only after the stored procedure succeeds; breaking
                 // right after Remove avoids modifying the list while enumerating it.
                 foreach (uspGetHorarioPersonalResult bi in gHorario)
                 {
-                    if (bi.HorarioID == _Horario)
+                    if (bi.HorarioID == _HorarioID)
                     {
                         gHorario.Remove(bi);
                         break;

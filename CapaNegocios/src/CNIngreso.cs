@@ -532,14 +532,14 @@ namespace CapaNegocios
         /// </summary>
         public int mpGrabarIngreso(Ingreso _Ingreso, List<IngresoDetalle> _IngresoDetalle, DATOSCLIENTE _DatosCliente, CNEnumeraciones.enProcesos _Proceso, string _CuentaOTasa)
         {
-            int pMensajeError = 0;
+            int lIngresoID = 0;
             dcTesoreriaDataContext _dcTesoreriaDataContext = new dcTesoreriaDataContext();
 
             try
             {
                 if (!mlValidarDatos(_Ingreso, _IngresoDetalle, _CuentaOTasa, _DatosCliente))
                 {
-                    return pMensajeError;
+                    return lIngresoID;
                 }
 
                 // Header, detail lines, request status update and the electronic submission run in
@@ -730,8 +730,8 @@ namespace CapaNegocios
                     _dcTesoreriaDataContext.Dispose();
 
                     // The ID is read after Complete, while still inside the scope.
-                    pMensajeError = Convert.ToInt32(_Retorna.UltimoIngresoID);
-                    return pMensajeError;
+                    lIngresoID = Convert.ToInt32(_Retorna.UltimoIngresoID);
+                    return lIngresoID;
                 }
 
             }
@@ -739,7 +739,7 @@ namespace CapaNegocios
             {
                 string s = e.Message;
                 gCNError.mpAgregarError(e.Message);
-                return pMensajeError;
+                return lIngresoID;
             }
 
         }

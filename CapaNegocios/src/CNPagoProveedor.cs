@@ -96,7 +96,7 @@ namespace CapaNegocios
                     {
                         // The returned row carries the new Egreso id that every detail line is
                         // tied to.
-                        var lobjIngresoID = db.uspEgresoInsert(
+                        var lobjEgreso = db.uspEgresoInsert(
                             CNLogin.pCajaAsignadaID,    //lcajaID
                             Convert.ToString(_C.TipoFondoID),            //ltipoFondoID, 1. Caja 2.Banco
                             Convert.ToInt16(_C.MedioPagoID),            //llineaCreditoID
@@ -136,7 +136,7 @@ namespace CapaNegocios
                         foreach (PagoProveedorDetalle ing in _D)
                         {
                             db.uspEgresoDetalleInsert(
-                                Convert.ToInt32(lobjIngresoID.UltimoEgresoID),         //lEgresoID,
+                                Convert.ToInt32(lobjEgreso.UltimoEgresoID),         //lEgresoID,
                                 ing.PlanPagoID,                                         //lplanPagoProveedorID,
                                 null,                                   //alumnoID
                                 Convert.ToInt16(ing.CuentaID),  //lCuentaID,

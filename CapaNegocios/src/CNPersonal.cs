@@ -37,36 +37,36 @@ namespace CapaNegocios
             Personal Registro = new Personal();
 
             // SingleOrDefault throws if the procedure returns more than one row for this ID.
-            var Empresa = Contexto.uspGetPersonalPorID(_PersonalID).SingleOrDefault();
+            var lPersonalBD = Contexto.uspGetPersonalPorID(_PersonalID).SingleOrDefault();
 
             // An unknown ID returns an empty Personal with PersonalID 0 instead of null, and
             // callers see that as a new record.
-            if (Empresa != null)
+            if (lPersonalBD != null)
             {
-                Registro.PersonalID = Empresa.PersonalID;
-                Registro.UsuarioID = Empresa.UsuarioID;
-                Registro.ApellidoPaterno = Empresa.ApellidoPaterno;
-                Registro.ApellidoMaterno = Empresa.ApellidoMaterno;
-                Registro.NombresPersonal = Empresa.NombresPersonal;
-                Registro.Direccion = Empresa.Direccion;
-                Registro.ReferenciaDireccion = Empresa.ReferenciaDireccion;
-                Registro.TipoDocumentoID = Empresa.TipoDocumentoID;
-                Registro.NroDocumento = Empresa.NroDocumento;
-                Registro.FechaNacimiento = Empresa.FechaNacimiento;
-                Registro.TelefonoFijo = Empresa.TelefonoFijo;
-                Registro.TelefonoMovil = Empresa.TelefonoMovil;
-                Registro.Sexo = Empresa.Sexo;
-                Registro.Email = Empresa.Email;
-                Registro.ProfesionID = Empresa.ProfesionID;
-                Registro.UltimoTitulo = Empresa.UltimoTitulo;
-                Registro.AniosExperiencia = Empresa.AniosExperiencia;
-                Registro.FechaEntrada = Empresa.FechaEntrada;
-                Registro.CuentaID = Empresa.CuentaID;
-                Registro.EstadoID = Empresa.EstadoID;
-                Registro.EstadoCivil = Empresa.EstadoCivil;
-                Registro.FechaSalida = Empresa.FechaSalida;
+                Registro.PersonalID = lPersonalBD.PersonalID;
+                Registro.UsuarioID = lPersonalBD.UsuarioID;
+                Registro.ApellidoPaterno = lPersonalBD.ApellidoPaterno;
+                Registro.ApellidoMaterno = lPersonalBD.ApellidoMaterno;
+                Registro.NombresPersonal = lPersonalBD.NombresPersonal;
+                Registro.Direccion = lPersonalBD.Direccion;
+                Registro.ReferenciaDireccion = lPersonalBD.ReferenciaDireccion;
+                Registro.TipoDocumentoID = lPersonalBD.TipoDocumentoID;
+                Registro.NroDocumento = lPersonalBD.NroDocumento;
+                Registro.FechaNacimiento = lPersonalBD.FechaNacimiento;
+                Registro.TelefonoFijo = lPersonalBD.TelefonoFijo;
+                Registro.TelefonoMovil = lPersonalBD.TelefonoMovil;
+                Registro.Sexo = lPersonalBD.Sexo;
+                Registro.Email = lPersonalBD.Email;
+                Registro.ProfesionID = lPersonalBD.ProfesionID;
+                Registro.UltimoTitulo = lPersonalBD.UltimoTitulo;
+                Registro.AniosExperiencia = lPersonalBD.AniosExperiencia;
+                Registro.FechaEntrada = lPersonalBD.FechaEntrada;
+                Registro.CuentaID = lPersonalBD.CuentaID;
+                Registro.EstadoID = lPersonalBD.EstadoID;
+                Registro.EstadoCivil = lPersonalBD.EstadoCivil;
+                Registro.FechaSalida = lPersonalBD.FechaSalida;
                 // Convert.ToByte throws if the branch ID is above 255; a null branch becomes 0.
-                Registro.SucursalID = Convert.ToByte(Empresa.SucursalID);
+                Registro.SucursalID = Convert.ToByte(lPersonalBD.SucursalID);
             }
 
             return Registro;
@@ -448,15 +448,15 @@ namespace CapaNegocios
                             // The insert procedure returns the new ID as UltimoIDPer; that ID is
                             // used for the role and branch rows and is copied back onto the
                             // caller's object.
-                            var NroPersonalInsertado = (dcEmpresa.uspPersonalInsert(_Personal.ApellidoPaterno, _Personal.ApellidoMaterno, _Personal.NombresPersonal, _Personal.Direccion, _Personal.ReferenciaDireccion, _Personal.TipoDocumentoID, _Personal.NroDocumento, _Personal.FechaNacimiento, _Personal.TelefonoFijo, _Personal.TelefonoMovil, _Personal.Sexo, _Personal.EstadoCivil, _Personal.Email, _Personal.ProfesionID, _Personal.UltimoTitulo, _Personal.AniosExperiencia, _Personal.FechaEntrada, CNLogin.pUsuarioID)).SingleOrDefault();
+                            var PersonalInsertado = (dcEmpresa.uspPersonalInsert(_Personal.ApellidoPaterno, _Personal.ApellidoMaterno, _Personal.NombresPersonal, _Personal.Direccion, _Personal.ReferenciaDireccion, _Personal.TipoDocumentoID, _Personal.NroDocumento, _Personal.FechaNacimiento, _Personal.TelefonoFijo, _Personal.TelefonoMovil, _Personal.Sexo, _Personal.EstadoCivil, _Personal.Email, _Personal.ProfesionID, _Personal.UltimoTitulo, _Personal.AniosExperiencia, _Personal.FechaEntrada, CNLogin.pUsuarioID)).SingleOrDefault();
 
-                            dcEmpresa.uspPersonalRolInsert(NroPersonalInsertado.UltimoIDPer, _RolID);
+                            dcEmpresa.uspPersonalRolInsert(PersonalInsertado.UltimoIDPer, _RolID);
                             PersonalResultado = _Personal;
                             // Convert.ToInt16 throws above 32767, and that exception is caught
                             // below like any other.
-                            PersonalResultado.PersonalID = Convert.ToInt16(NroPersonalInsertado.UltimoIDPer);
+                            PersonalResultado.PersonalID = Convert.ToInt16(PersonalInsertado.UltimoIDPer);
 
-                            dcEmpresa.uspPersonalSucursalInsert(NroPersonalInsertado.UltimoIDPer, _SucursalID, _Personal.FechaEntrada, CNLogin.pUsuarioID);
+                            dcEmpresa.uspPersonalSucursalInsert(PersonalInsertado.UltimoIDPer, _SucursalID, _Personal.FechaEntrada, CNLogin.pUsuarioID);
 
                         }
                         else
@@ -492,12 +492,12 @@ namespace CapaNegocios
         /// <summary>
         /// Any exception is swallowed and turned into false, without a message.
         /// </summary>
-        public bool mlBorrarPersonalRol(Int32 _Personal, byte _RolID)
+        public bool mlBorrarPersonalRol(Int32 _PersonalID, byte _RolID)
         {
             try
             {
                 dcSistemaDataContext Contexto = new dcSistemaDataContext();
-                Contexto.uspPersonalRolDelete(_Personal, _RolID);
+                Contexto.uspPersonalRolDelete(_PersonalID, _RolID);
                 return true;
             }
             catch

@@ -144,8 +144,8 @@ namespace CapaNegocios
        
         public List<uspGetVentasPendientePagoResult> mpObtenerCuotaVentasPendientesPago(int _ClienteID, int _MovimientoID)
         {
-            CNReportes bojGetCtaCteVentasPendientePagoResult = new CNReportes();
-            return bojGetCtaCteVentasPendientePagoResult.mpObtenerVentasPendientesPago(_ClienteID, _MovimientoID);
+            CNReportes lCNReportes = new CNReportes();
+            return lCNReportes.mpObtenerVentasPendientesPago(_ClienteID, _MovimientoID);
         }
         
 

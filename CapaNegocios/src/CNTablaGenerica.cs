@@ -92,26 +92,26 @@ namespace CapaNegocios
                                             .OrderBy(tabla => tabla.Nombre)
                                             .ToList();
 
-                    DataTable dtbPais = new DataTable();
+                    DataTable dtbDepartamento = new DataTable();
 
-                    dtbPais.Columns.Add("DepartamentoID");
-                    dtbPais.Columns.Add("Nombre");
+                    dtbDepartamento.Columns.Add("DepartamentoID");
+                    dtbDepartamento.Columns.Add("Nombre");
 
                     foreach (Ubigeo ubigeoReg in lUbigeo)
                     {
-                        DataRow drwRow = dtbPais.NewRow();
+                        DataRow drwRow = dtbDepartamento.NewRow();
                         drwRow["DepartamentoID"]    = ubigeoReg.DepartamentoID;
                         drwRow["Nombre"]            = ubigeoReg.Nombre;
                         // InsertAt(0) puts each row in front of the previous one, so the ascending
                         // OrderBy ends up descending by name in the table. For example, rows read
                         // as A, B, C are shown as C, B, A.
-                        dtbPais.Rows.InsertAt(drwRow, 0);
+                        dtbDepartamento.Rows.InsertAt(drwRow, 0);
                     }
 
                     pCampoAMostrar = "Nombre";
                     pCampoAGuardar = "DepartamentoID";
 
-                    return dtbPais;
+                    return dtbDepartamento;
 
                 #endregion
                 case enTabla.TipoDocumentoPersonas:
