@@ -207,7 +207,7 @@ namespace CapaNegocios
                     List<uspGetCajaPersonaXIDResult> ListaCaja = (from reg in cdcTes.uspGetCajaPersonaXID(_CajaPersona.PersonaID) select reg).ToList();
                     foreach (var reg in ListaCaja)
                     {
-                        if (Convert.ToInt32(reg.EstadoIDCajaPersona) == 65)
+                        if (Convert.ToInt32(reg.EstadoIDCajaPersona) == (int)enEstadoGeneral.enActivo)
                         {
                             gclError.mpAgregarError("El Cajero ya se encuentra asignado a otra caja");
                         }
@@ -228,7 +228,7 @@ namespace CapaNegocios
                         List<uspGetCajaPersonaXIDResult> ListaCaja = (from reg in cdcTes.uspGetCajaPersonaXID(_CajaPersona.PersonaID) select reg).ToList();
                         foreach (var reg in ListaCaja)
                         {
-                            if (Convert.ToInt32(reg.EstadoIDCajaPersona) == 65)
+                            if (Convert.ToInt32(reg.EstadoIDCajaPersona) == (int)enEstadoGeneral.enActivo)
                             {
                                 gclError.mpAgregarError("El Cajero ya se encuentra asignado a la caja seleccionada");
                             }

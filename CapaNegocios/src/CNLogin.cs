@@ -416,7 +416,7 @@ namespace CapaNegocios
 
             Personal pUsuario = personals.Where(usuario => usuario.NroDocumento == _Usuario &&
                 usuario.Password == _Password &&
-                usuario.EstadoID == Convert.ToInt32(Convert.ToChar("A"))).Select(usuario => usuario).SingleOrDefault();
+                usuario.EstadoID == (int)CNEnumeraciones.enEstadoGeneral.enActivo).Select(usuario => usuario).SingleOrDefault();
 
             if (pUsuario != null)
             {

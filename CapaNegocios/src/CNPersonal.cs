@@ -136,7 +136,7 @@ namespace CapaNegocios
             // The status column is compared with the character code of 'A' (65), so only records
             // stored with that code are returned.
             var Personal = (from personal in Contexto.Personals
-                            where personal.EstadoID == Convert.ToInt32('A')
+                            where personal.EstadoID == (int)CNEnumeraciones.enEstadoGeneral.enActivo
                             orderby personal.ApellidoPaterno
                             select personal).ToList();
 

@@ -56,7 +56,7 @@ namespace CapaNegocios
             
             // Contacts of one company whose EstadoID equals 65. The cast to int? compares the char
             // by its numeric code.
-            return gListaProveedorCliente.Where(x => x.EmpresaID == _EmpresaID && x.Contacto == 'S' && (int?)x.EstadoID == 65 ).OrderBy(x => x.NombreProveedor).ToList();
+            return gListaProveedorCliente.Where(x => x.EmpresaID == _EmpresaID && x.Contacto == 'S' && (int?)x.EstadoID == (int)CNEnumeraciones.enEstadoGeneral.enActivo ).OrderBy(x => x.NombreProveedor).ToList();
         }
         
         public uspGetProveedorClienteResult mpObtenerProveedorClienteXID(int _ProveedorClienteID)
@@ -309,10 +309,10 @@ namespace CapaNegocios
 
                 if (!string.IsNullOrEmpty(_Proveedor.NroDocumento))
                 {
-                    // The duplicate check runs only when Accion has the underlying value 0. Spaces
+                    // The duplicate check runs only when Accion is enAgregacion. Spaces
                     // and letter case are ignored when comparing numbers, so "  ab1 " matches
                     // "AB1".
-                    if ((int)Accion == 0)
+                    if (Accion == CNEnumeraciones.enModoEdicion.enAgregacion)
                     {
                         List<ProveedorCliente> pc = (from proveedor in GetDCCtaCte().ProveedorCliente
                                                      where proveedor.NroDocumento.Trim().ToUpper() == _Proveedor.NroDocumento.Trim().ToUpper()
