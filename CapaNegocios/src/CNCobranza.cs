@@ -236,7 +236,7 @@ namespace CapaNegocios
                     using (TransactionScope _Scope = new TransactionScope())
                     {
                         //insertamos la cabecera
-                        uspIngresoInsertResult _ObjResultado = gdcTesoreria.uspIngresoInsert(CNLogin.pCajaAsignadaID, Convert.ToString(_Ingreso.TipoFondoID), Convert.ToInt16(_Ingreso.MedioPagoID), _Ingreso.NroDocRef, Convert.ToChar(_Ingreso.MonedaID), _Ingreso.BancoID, _Ingreso.CuentaBancoID, _Ingreso.TipoCambio, _Ingreso.NroCheque, _Ingreso.TipoTarjetaID, _Ingreso.NroTarjeta, _Ingreso.TipoIngresoID, _Ingreso.TipoDocumentoID, _Ingreso.SerieNumero, _Ingreso.TipoPersonaID, _Ingreso.PersonaID, _Ingreso.FechaProceso, _Ingreso.FechaDocumento, _Ingreso.FechaCancelacion, 'N', _Ingreso.IncluyeIgv, Convert.ToByte(CNConstantes.cgPorcentajeIGV), _Ingreso.PorcentajeDcto, _Ingreso.BaseImponible, _Ingreso.MontoIgv, Convert.ToDecimal(_Ingreso.MontoTotal), null, _Ingreso.TipoOpeElectronica, CNLogin.pUsuarioID, CNLogin.pSucursalID).SingleOrDefault<uspIngresoInsertResult>();
+                        uspIngresoInsertResult _ObjResultado = gdcTesoreria.uspIngresoInsert(CNLogin.pCajaAsignadaID, _Ingreso.TipoFondoID, Convert.ToInt16(_Ingreso.MedioPagoID), _Ingreso.NroDocRef, Convert.ToChar(_Ingreso.MonedaID), _Ingreso.BancoID, _Ingreso.CuentaBancoID, _Ingreso.TipoCambio, _Ingreso.NroCheque, _Ingreso.TipoTarjetaID, _Ingreso.NroTarjeta, _Ingreso.TipoIngresoID, _Ingreso.TipoDocumentoID, _Ingreso.SerieNumero, _Ingreso.TipoPersonaID, _Ingreso.PersonaID, _Ingreso.FechaProceso, _Ingreso.FechaDocumento, _Ingreso.FechaCancelacion, 'N', _Ingreso.IncluyeIgv, Convert.ToByte(CNConstantes.cgPorcentajeIGV), _Ingreso.PorcentajeDcto, _Ingreso.BaseImponible, _Ingreso.MontoIgv, Convert.ToDecimal(_Ingreso.MontoTotal), null, _Ingreso.TipoOpeElectronica, CNLogin.pUsuarioID, CNLogin.pSucursalID).SingleOrDefault<uspIngresoInsertResult>();
                         // The new income ID is both the normal return value and the key tying each
                         // cobranza record below to this income; 0 means validation failed or an
                         // exception was caught.
@@ -304,10 +304,10 @@ namespace CapaNegocios
                                         string _Descripcion = "POR DESCUENTO EN VENTA NRO " + _ObjResultadoDescuento.MovimientoID;
 
                                         //insertamos la cabecera EGRESO
-                                        uspEgresoInsertResult _ObjResultadoEgreso = gdcTesoreria.uspEgresoInsert(CNLogin.pCajaAsignadaID, Convert.ToString(_Ingreso.TipoFondoID), _Ingreso.MedioPagoID, _Ingreso.TipoDocumentoID, _Ingreso.NroDocRef, _Ingreso.MonedaID, _Ingreso.BancoID, _Ingreso.CuentaBancoID, null, _Ingreso.TipoCambio, _Ingreso.NroCheque, "DSC", _Ingreso.TipoDocumentoID, null, _Ingreso.SerieNumero, _Ingreso.TipoPersonaID, _Ingreso.PersonaID, CNLogin.pFechaProceso, _Ingreso.FechaProceso, _Ingreso.FechaProceso, 'N', _Ingreso.IncluyeIgv, null, _Ingreso.BaseImponible, _Ingreso.MontoIgv, _ObjResultadoDescuento.PorcentajeDcto, Convert.ToDecimal(_MontoDscto), Convert.ToDecimal(0), null, CNLogin.pUsuarioID, CNLogin.pSucursalID).SingleOrDefault<uspEgresoInsertResult>();
+                                        uspEgresoInsertResult _ObjResultadoEgreso = gdcTesoreria.uspEgresoInsert(CNLogin.pCajaAsignadaID, _Ingreso.TipoFondoID, _Ingreso.MedioPagoID, _Ingreso.TipoDocumentoID, _Ingreso.NroDocRef, _Ingreso.MonedaID, _Ingreso.BancoID, _Ingreso.CuentaBancoID, null, _Ingreso.TipoCambio, _Ingreso.NroCheque, "DSC", _Ingreso.TipoDocumentoID, null, _Ingreso.SerieNumero, _Ingreso.TipoPersonaID, _Ingreso.PersonaID, CNLogin.pFechaProceso, _Ingreso.FechaProceso, _Ingreso.FechaProceso, 'N', _Ingreso.IncluyeIgv, null, _Ingreso.BaseImponible, _Ingreso.MontoIgv, _ObjResultadoDescuento.PorcentajeDcto, _MontoDscto, Convert.ToDecimal(0), null, CNLogin.pUsuarioID, CNLogin.pSucursalID).SingleOrDefault<uspEgresoInsertResult>();
 
                                         //insertamos la detalle de la cabecera
-                                        gdcTesoreria.uspEgresoDetalleInsert(Convert.ToInt32(_ObjResultadoEgreso.UltimoEgresoID), null, null, null, null, _Descripcion, 0, false, 0, 0, 0, Convert.ToDecimal(_MontoDscto), Convert.ToDecimal(_MontoDscto));
+                                        gdcTesoreria.uspEgresoDetalleInsert(Convert.ToInt32(_ObjResultadoEgreso.UltimoEgresoID), null, null, null, null, _Descripcion, 0, false, 0, 0, 0, _MontoDscto, _MontoDscto);
 
                                     }
                                 }
@@ -383,7 +383,7 @@ namespace CapaNegocios
                                         Decimal _PrecioSinIgv = Convert.ToDecimal(_IngresoDetalle[i].MonACobrarPrecio) / ((Convert.ToDecimal(CNConstantes.cgPorcentajeIGV) / 100) + 1);
                                         // The line amount is quantity times the tax-free price,
                                         // rounded to 2 decimals: 3 x 33.898... gives 101.69.
-                                        _Item.IMPORTE = Convert.ToDecimal(Math.Round(Convert.ToDecimal(_IngresoDetalle[i].Cantidad) * _PrecioSinIgv , 2));
+                                        _Item.IMPORTE = Math.Round(Convert.ToDecimal(_IngresoDetalle[i].Cantidad) * _PrecioSinIgv , 2);
                                         _Item.PRECIO_TIPO_CODIGO = "01";
                                         _Item.IGV = _IngresoDetalle[i].MontoIgv;
                                         _Item.COD_TIPO_OPERACION = "10";

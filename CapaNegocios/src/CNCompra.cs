@@ -249,7 +249,7 @@ namespace CapaNegocios
                         {
                             uspEgresoInsertResult egresoContado = db.uspEgresoInsert(
                                 CNLogin.pCajaAsignadaID,
-                                Convert.ToString(_C.TipoFondoID),
+                                _C.TipoFondoID,
                                 Convert.ToInt16(_C.MedioPagoID),
                                 _C.TipoDocRefID,
                                 _C.NroDocRef,

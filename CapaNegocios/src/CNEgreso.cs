@@ -218,7 +218,7 @@ namespace CapaNegocios
                 {
                     var lEgresoInsertado = dc.uspEgresoInsert(
                     CNLogin.pCajaAsignadaID,
-                    Convert.ToString(_ECabe.TipoFondoID),
+                    _ECabe.TipoFondoID,
                     _ECabe.MedioPagoID,
                     _ECabe.TipoDocRefID,
                     _ECabe.NroDocRef,
@@ -393,8 +393,8 @@ namespace CapaNegocios
                                 // This strips IGV from a tax-inclusive price. For example, with a
                                 // price of 118 and a rate of 18, 118 / 1.18 gives a base of 100,
                                 // and a quantity of 2 gives IMPORTE 200.00.
-                                var flBI = (flPrecio) / ((Convert.ToDecimal(_igvConstante) / 100) + 1); //(SE REALIZA EL CALCULO DE LA BASE IMPONIBLE)
-                                iFila.IMPORTE = Convert.ToDecimal(Math.Round(Convert.ToDecimal(_IngresoDetalle[i].Cantidad) * flBI, 2));
+                                var flBI = (flPrecio) / ((_igvConstante / 100) + 1); //(SE REALIZA EL CALCULO DE LA BASE IMPONIBLE)
+                                iFila.IMPORTE = Math.Round(Convert.ToDecimal(_IngresoDetalle[i].Cantidad) * flBI, 2);
                                 iFila.SUB_TOTAL = _IngresoDetalle[i].BaseImponible;
                                 iFila.IGV = _IngresoDetalle[i].MontoIgv;
                                 iFila.PRECIO_SIN_IMPUESTO = flBI;
@@ -606,7 +606,7 @@ namespace CapaNegocios
                 {
                     var lEgresoInsertado = dc.uspEgresoInsert(
                     CNLogin.pCajaAsignadaID,
-                    Convert.ToString(_ECabe.TipoFondoID),
+                    _ECabe.TipoFondoID,
                     Convert.ToInt16(_ECabe.MedioPagoID),
                     _ECabe.TipoDocRefID,
                     _ECabe.NroDocRef,
@@ -691,7 +691,7 @@ namespace CapaNegocios
                 {
                     var lEgresoInsertado = dc.uspEgresoInsert(
                     CNLogin.pCajaAsignadaID,
-                    Convert.ToString(_ECabe.TipoFondoID),
+                    _ECabe.TipoFondoID,
                     Convert.ToInt16(_ECabe.MedioPagoID),
                     _ECabe.TipoDocRefID,
                     _ECabe.NroDocRef,

@@ -306,8 +306,8 @@ namespace CapaNegocios
                                 _DATOSDOCUMENTO.FechaEnvio = Convert.ToDateTime((Convert.ToDateTime(lIngreso[0].FechaAlta)).ToShortDateString());
                                 _DATOSDOCUMENTO.Igv = Convert.ToDecimal(lIngreso[0].MontoIgv);
                                 _DATOSDOCUMENTO.MontoTotal = Convert.ToDecimal(lIngreso[0].MontoTotal);
-                                _DATOSDOCUMENTO.SerieComprobante = Convert.ToString(_Serie);
-                                _DATOSDOCUMENTO.NumeroComprobante = Convert.ToString(_Correlativo);
+                                _DATOSDOCUMENTO.SerieComprobante = _Serie;
+                                _DATOSDOCUMENTO.NumeroComprobante = _Correlativo;
                                 _DATOSDOCUMENTO.SubTotal = Convert.ToDecimal(lIngreso[0].BaseImponible);
                                 _DATOSDOCUMENTO.TipoMoneda = TipoMoneda.Soles;
 
@@ -556,7 +556,7 @@ namespace CapaNegocios
                             throw new Exception("El valor de caja es cero, por favor vuelva a intentarlo");
                         }
                         _Retorna = _dcTesoreriaDataContext.uspIngresoInsert(CNLogin.pCajaAsignadaID,
-                                                                      Convert.ToString(_Ingreso.TipoFondoID),
+                                                                      _Ingreso.TipoFondoID,
                                                                       Convert.ToInt16(_Ingreso.MedioPagoID),
                                                                       _Ingreso.NroDocRef,
                                                                       Convert.ToChar(_Ingreso.MonedaID),

@@ -98,7 +98,7 @@ namespace CapaNegocios
                         // tied to.
                         var lobjEgreso = db.uspEgresoInsert(
                             CNLogin.pCajaAsignadaID,    //lcajaID
-                            Convert.ToString(_C.TipoFondoID),            //ltipoFondoID, 1. Caja 2.Banco
+                            _C.TipoFondoID,            //ltipoFondoID, 1. Caja 2.Banco
                             Convert.ToInt16(_C.MedioPagoID),            //llineaCreditoID
                             _C.TipoDocRefID,    //ltipodocRefID 
                             _C.NroDocRef,                               //lnroDocReferencia

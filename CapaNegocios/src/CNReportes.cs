@@ -134,7 +134,7 @@ namespace CapaNegocios
         public List<uspGetPagosAlumnoTopUltimosResult> mpObtenerPagosAlumno(int _AlumnoID)
         {
             var lcPagosAlumno = new dcReportesDataContext();
-            return lcPagosAlumno.uspGetPagosAlumnoTopUltimos(Convert.ToInt32(_AlumnoID)).ToList();
+            return lcPagosAlumno.uspGetPagosAlumnoTopUltimos(_AlumnoID).ToList();
         }
 
         public List<uspGetCobranzaXFechaResult> mpObtenerCobranzaPorFecha(DateTime _FechaDesde, DateTime _FechaHasta, string
@@ -254,7 +254,7 @@ namespace CapaNegocios
             var lcTotalBanco = true;
             List<uspGetDatosSaldosCajaResult> lcLista;
 
-            lcLista = clCaja.mpObtenerUltimaCajaAbiertaConSaldos(Convert.ToDateTime(_Fecha),
+            lcLista = clCaja.mpObtenerUltimaCajaAbiertaConSaldos(_Fecha,
                                                                       _CajaID, Convert.ToInt16(_SucursalID));
 
             // A row is built for every fund type, payment medium and currency. Each step queries
@@ -266,10 +266,10 @@ namespace CapaNegocios
                 {
                     for (var row11 = 0; row11 < _TablaMonedas.Count; row11++)
                     {
-                        row1_Ingreso = clCaja.mpObtenerSaldosIngresosEgresos(_CajaID, 'I', Convert.ToDateTime(_Fecha),
+                        row1_Ingreso = clCaja.mpObtenerSaldosIngresosEgresos(_CajaID, 'I', _Fecha,
                         Convert.ToString(_TablaTiposCaja.Rows[row]["TipoCajaID"]).Trim(), Convert.ToString(CNLogin.pMedioMovimiento[item].MedioMovimientoID).Trim(), Convert.ToChar(_TablaMonedas[row11].CampoID));
 
-                        row1_Egreso = clCaja.mpObtenerSaldosIngresosEgresos(_CajaID, 'E', Convert.ToDateTime(_Fecha),
+                        row1_Egreso = clCaja.mpObtenerSaldosIngresosEgresos(_CajaID, 'E', _Fecha,
                         Convert.ToString(_TablaTiposCaja.Rows[row]["TipoCajaID"]).Trim(), Convert.ToString(CNLogin.pMedioMovimiento[item].MedioMovimientoID).Trim(), Convert.ToChar(_TablaMonedas[row11].CampoID));
 
                         decimal row1_Monto = row1_Ingreso - row1_Egreso;
@@ -436,7 +436,7 @@ namespace CapaNegocios
                         // Unlike the payment report, the rate here is read as a percentage, so
                         // "18" gives 0.18 + 1 = 1.18.
                         var lcTasaPorcentaje = Convert.ToDecimal(varPorcentajeIGV) / 100 + 1;
-                        lcMonto = Convert.ToDecimal(lcAcomulado) / Convert.ToDecimal(lcTasaPorcentaje);
+                        lcMonto = lcAcomulado / lcTasaPorcentaje;
                     }
                     else
                     {
@@ -824,7 +824,7 @@ namespace CapaNegocios
 
         public List<uspGetIngresoEgresoElectronicoResult> mpObtenerIngresosDetalladosSunat(DateTime _FechaInicio, DateTime _FechaFin)
         {
-            var lcLista = new dcReportesDataContext().uspGetIngresoEgresoElectronico(Convert.ToDateTime(_FechaInicio), Convert.ToDateTime(_FechaFin)).ToList();
+            var lcLista = new dcReportesDataContext().uspGetIngresoEgresoElectronico(_FechaInicio, _FechaFin).ToList();
 
             return lcLista.OrderBy(x => x.FechaAlta).ToList();
         }

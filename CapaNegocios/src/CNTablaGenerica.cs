@@ -286,7 +286,7 @@ namespace CapaNegocios
                             String Hora = Convert.ToString(i).Length == 1 ? "0" + Convert.ToString(i) : Convert.ToString(i);
                             // Pads the minutes to two digits, for example 5 becomes "05".
                             String Minutos = Convert.ToString(Minuto).Length == 1 ? "0" + Convert.ToString(Minuto) : Convert.ToString(Minuto);
-                            drw["Hora"] = Hora + ":" + Convert.ToString(Minutos);
+                            drw["Hora"] = Hora + ":" + Minutos;
                             dtbHoras.Rows.Add(drw);
 
                             Minuto = Minuto + 5;
@@ -1390,10 +1390,10 @@ namespace CapaNegocios
                     DateTime dtTiempo1 = Convert.ToDateTime(Filtro1);
                     DateTime dtTiempo2 = Convert.ToDateTime(Filtro2);
 
-                    Int32 Hora1 = Convert.ToInt32(dtTiempo1.Hour);
-                    Int32 Minuto1 = Convert.ToInt32(dtTiempo1.Minute);
-                    Int32 Hora2 = Convert.ToInt32(dtTiempo2.Hour);
-                    Int32 Minuto2Obj = Convert.ToInt32(dtTiempo2.Minute);
+                    Int32 Hora1 = dtTiempo1.Hour;
+                    Int32 Minuto1 = dtTiempo1.Minute;
+                    Int32 Hora2 = dtTiempo2.Hour;
+                    Int32 Minuto2Obj = dtTiempo2.Minute;
 
                     // Runs from the hour of Filtro1 through the hour of Filtro2. If Hora1 is
                     // greater than Hora2 the table is empty.
@@ -1411,7 +1411,7 @@ namespace CapaNegocios
                             DataRow drw = dtbHoras2.NewRow();
                             String Hora = Convert.ToString(i).Length == 1 ? "0" + Convert.ToString(i) : Convert.ToString(i);
                             String Minutos = Convert.ToString(Minuto2).Length == 1 ? "0" + Convert.ToString(Minuto2) : Convert.ToString(Minuto2);
-                            drw["Hora"] = Hora + ":" + Convert.ToString(Minutos);
+                            drw["Hora"] = Hora + ":" + Minutos;
                             dtbHoras2.Rows.Add(drw);
 
                             Minuto2 = Minuto2 + 1;

@@ -286,7 +286,7 @@ namespace CapaNegocios
                 // The product is rounded, not the unit price. For example, 3 units at 100 / 1.18 =
                 // 84.7457627... give 254.2372881..., which becomes 254.24. Math.Round on decimal
                 // sends midpoints to the even digit, so 0.125 becomes 0.12.
-                _RegDetalle.IMPORTE = Convert.ToDecimal(Math.Round(Convert.ToDecimal(_Detalle[x].Cantidad) * precio_sin_impuestos, 2));//Sub Total
+                _RegDetalle.IMPORTE = Math.Round(Convert.ToDecimal(_Detalle[x].Cantidad) * precio_sin_impuestos, 2);//Sub Total
                 _RegDetalle.PRECIO_TIPO_CODIGO = "01"; //01=precio incluido todos los impuestos, 02 = precio sin impuestos, oferta etc
                 _RegDetalle.IGV = _Detalle[x].MontoIgvDetalle; //igv detalle
                 _RegDetalle.COD_TIPO_OPERACION = "10"; //23 detalle - 15 CatalogoNo.52 10 = Gravado - Operación Onerosa
@@ -315,7 +315,7 @@ namespace CapaNegocios
                 // recorded.
                 _RegDetalle.DESCRIPCION = _Detalle[x].Descripcion.Trim(); //Descripción del Articulo
                 _RegDetalle.SUB_TOTAL = _Detalle[x].BaseImponibleDetalle; //Base Imponible
-                _RegDetalle.PRECIO_SIN_IMPUESTO = Convert.ToDecimal(Math.Round(precio_sin_impuestos, 5)); //Base Imponible / Precio sin impuestos
+                _RegDetalle.PRECIO_SIN_IMPUESTO = Math.Round(precio_sin_impuestos, 5); //Base Imponible / Precio sin impuestos
                 _RegDetalle.DESCUENTO = _Detalle[x].MontoDscto;
                 _ListaDetalle.Add(_RegDetalle);
             }
