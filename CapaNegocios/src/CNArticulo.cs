@@ -113,7 +113,6 @@ namespace CapaNegocios
                 _ListaArticulos = mpObtenerArticulosAll();
             }
 
-            CNReportes lCNReportes = new CNReportes();
 
             uspGetArticuloPresentacionPrecioResult lArticuloPresentacion;
             if (_ArticuloID > 0)

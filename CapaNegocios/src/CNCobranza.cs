@@ -228,7 +228,6 @@ namespace CapaNegocios
             {
                 try
                 {
-                    CNMovimiento gCNMovimiento = new CNMovimiento();
                     CNPlanPagoCliente gCNPlanPagoCliente = new CNPlanPagoCliente();
                     // A local data context shadows the class field, so all work in the scope goes
                     // through one context, which is disposed after Complete.

@@ -214,8 +214,6 @@ namespace CapaNegocios
         {
             var dbCuenta = new dcTesoreriaDataContext();
             var CuentasListaFiltro1 = new List<Cuenta>();
-            List<Cuenta> xCuentasListaCuentaId = new List<Cuenta>();
-            var CuentasAllLista = new List<Cuenta>();
 
             // All accounts are fetched with option 1 and an empty document, and the Visible = 'S'
             // filter runs in memory after the whole result is loaded.
@@ -279,7 +277,6 @@ namespace CapaNegocios
         {
             var dbCuenta = new dcTesoreriaDataContext();
             var CuentasListaFiltro1 = new List<Cuenta>();
-            var CuentasAllLista = new List<Cuenta>();
 
             List<uspGetCuentasResult> xResultado = dbCuenta.uspGetCuentas(1, "").ToList();
 
@@ -343,7 +340,6 @@ namespace CapaNegocios
         public String mpObtenerNumeroCorrelativoCta()
         {
             var db = new dcTesoreriaDataContext();
-            Cuenta objCuenta = new Cuenta();
             int num = 0;
             try
             {
@@ -397,7 +393,6 @@ namespace CapaNegocios
                     return false;
                 }
 
-                CNReportes Reportes = new CNReportes();
 
                 //VERIFICAMOS SI LA CUENTA TIENE CUENTAS HIJAS
                 //CODIGO MODIFICADO 2016-09-30
@@ -497,7 +492,6 @@ namespace CapaNegocios
         {
             dcTesoreriaDataContext dc = new dcTesoreriaDataContext();
 
-            List<Cuenta> Lista = new List<Cuenta>();
 
             if (mlValidarDatos(_Cuenta) == true)
             {

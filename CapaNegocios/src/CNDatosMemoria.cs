@@ -18,7 +18,7 @@ namespace CapaNegocios
         /// </summary>
         private static string vCampoAMostrar;
         /// <summary>
-        /// Contiene el campo que se mostrará en el datagrip cuando se accede a los datos.
+        /// Contiene el campo que se mostrará en el DataGrid cuando se accede a los datos.
         /// </summary>
         [Category("PELRENOR Propiedades")]
         [Description("Contiene Contiene el campo de la consulta que se desplegará.[Si se llena la propiedad pDataTable no es correcto llenar esta propiedad]")]

@@ -152,7 +152,6 @@ namespace CapaNegocios
             }
             catch (Exception ex)
             {
-                string mensaje = ex.Message;
                 ID = "";
             }
             return ID;

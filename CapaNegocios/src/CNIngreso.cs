@@ -166,7 +166,6 @@ namespace CapaNegocios
             }
             else
             {
-                uspGetIngresoResult _IngresoR = new uspGetIngresoResult();
                 return null;
             }
         }
@@ -206,7 +205,6 @@ namespace CapaNegocios
                     if (CNConstantes.cgSunatFacturacionElectronica == "SI")
                     {
                         //Para Anular el Ingreso en SUNAT
-                        CNReportes CNReportes = new CNReportes();
                         List<uspGetIngresoResult> lIngreso;
                         lIngreso = mpBuscarIngresoIngresoDetalleXID(Convert.ToInt32(_NroDocLocal));
                         if (lIngreso.Count > 0)
@@ -737,7 +735,6 @@ namespace CapaNegocios
             }
             catch (Exception e)
             {
-                string s = e.Message;
                 gCNError.mpAgregarError(e.Message);
                 return lIngresoID;
             }

@@ -485,7 +485,6 @@ namespace CapaNegocios
 
         public static ListaPermisosUsuario mpVerificarFormulario(string _NombreFormulario)
         {
-            Permiso lPermiso = new Permiso();
             List<ListaPermisosUsuario> lResult = pPermisosUsuario.Where(x => x.NombreProceso == _NombreFormulario).ToList();
 
             if (lResult.Count > 0)
@@ -500,7 +499,6 @@ namespace CapaNegocios
 
         public static bool mpVerificarPermiso(CNEnumeraciones.enProcesos _Proceso, CNEnumeraciones.enModoEdicion _ModoEdicion)
         {
-            Permiso lPermiso = new Permiso();
             string lNombreProceso = _Proceso.ToString().Replace("enfm", "fm").Replace("enprc", "prc");
             List<ListaPermisosUsuario> lResult = pPermisosUsuario.Where(x => x.NombreProceso == lNombreProceso).ToList();
 
@@ -556,7 +554,6 @@ namespace CapaNegocios
 
         public static bool mpVerificarSiTienePermisoBool(CNEnumeraciones.enProcesos _Proceso, CNEnumeraciones.enModoEdicion _ModoEdicion)
         {
-            Permiso lPermiso = new Permiso();
             string lNombreProceso = _Proceso.ToString().Replace("enfm", "fm").Replace("enprc", "prc");
             List<ListaPermisosUsuario> lResult = pPermisosUsuario.Where(x => x.NombreProceso == lNombreProceso).ToList();
 
@@ -616,7 +613,6 @@ namespace CapaNegocios
         {
             dcSistemaDataContext lContext = new dcSistemaDataContext();
 
-            Permiso lPermiso = new Permiso();
             string lNombreProceso = _Proceso.ToString().Replace("enfm", "fm").Replace("enprc", "prc");
             List<uspGetPermisosPersonalResult> lPermisos = lContext.uspGetPermisosPersonal(_PersonaID).ToList().Where(x => x.NombreProceso == lNombreProceso).ToList();
 
@@ -672,7 +668,6 @@ namespace CapaNegocios
 
         public static bool mpVerificarSiTienePermiso(CNEnumeraciones.enProcesos _Proceso, CNEnumeraciones.enModoEdicion _ModoEdicion)
         {
-            Permiso lPermiso = new Permiso();
             string lNombreProceso = _Proceso.ToString().Replace("enfm", "fm").Replace("enprc", "prc");
             List<ListaPermisosUsuario> lResult = pPermisosUsuario.Where(x => x.NombreProceso == lNombreProceso).ToList();
 
@@ -728,7 +723,6 @@ namespace CapaNegocios
 
         public static bool mpVerificarPermisoMsgBox(CNEnumeraciones.enProcesos _Proceso, CNEnumeraciones.enModoEdicion _ModoEdicion)
         {
-            Permiso lPermiso = new Permiso();
             string lNombreProceso = _Proceso.ToString().Replace("enfm", "fm").Replace("enprc", "prc");
             List<ListaPermisosUsuario> lResult = pPermisosUsuario.Where(x => x.NombreProceso == lNombreProceso).ToList();
 

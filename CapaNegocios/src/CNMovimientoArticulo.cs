@@ -58,7 +58,6 @@ namespace CapaNegocios
             // 100.
             int rw = 100;
             CNReportes mtReportes = new CNReportes();
-            CNMovimientoArticulo mCNMovArticulo = new CNMovimientoArticulo();
             List<CapaDatos.uspGetMovimientoResult> vLista = mtReportes.mpObtenerMovimiento('S', 0, 0, "", _PersonaID, _FechaIni, _FechaFin);
             // Movements with status "X" have been voided and must not count toward sales or
             // commissions.
@@ -99,7 +98,6 @@ namespace CapaNegocios
         {
             int rw = 100;
             CNReportes mtReportes = new CNReportes();
-            CNMovimientoArticulo mCNMovArticulo = new CNMovimientoArticulo();
             List<CapaDatos.uspGetMovimientoResult> vLista = mtReportes.mpObtenerMovimiento('S', 0, 0, "", _PersonaID, _FechaIni, _FechaFin);
             vLista = vLista.Where(x => x.EstadoMovimientoID != "X").ToList();
             // funcion para obtener el importe neto en base al porcentaje de descuento con el formato de (1 - 10/100)

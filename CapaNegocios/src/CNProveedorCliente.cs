@@ -78,7 +78,6 @@ namespace CapaNegocios
         /// </summary>
         public ProveedorCliente mpObtenerProveedorClienteXNroRuc(string _NroRuc)
         {
-            CNReportes cn = new CNReportes();
             CNSQL cnSql = new CNSQL();
             ProveedorCliente pc = new ProveedorCliente();
             // Single quotes are doubled so the value stays inside the SQL literal, and a null

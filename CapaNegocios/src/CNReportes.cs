@@ -765,7 +765,6 @@ namespace CapaNegocios
 
         public List<uspGetMovimientoArticuloAuditoriaResult> mpCalcularExistenciaAutomatica(byte _AlmacenID, short _InventarioID)
         {
-            var lcStock = new CNStock();
 
             var lcLogistica = new dcLogisticaDataContext();
             var lcReportes = new dcReportesDataContext();
