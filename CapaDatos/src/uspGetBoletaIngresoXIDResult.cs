@@ -159,13 +159,11 @@ namespace CapaDatos
 			}
 			set
 			{
-				DateTime? fechaProceso = this._FechaProceso;
-				DateTime? nullable = value;
 				// The write happens only when exactly one side is null, or when both hold
 				// different values. Assigning null over null does nothing. DateTime equality
 				// compares ticks only. A value with equal ticks but a different Kind counts as
 				// unchanged, and the stored Kind is kept.
-				if ((fechaProceso.HasValue == nullable.HasValue ? fechaProceso.HasValue ? fechaProceso.GetValueOrDefault() != nullable.GetValueOrDefault() : false : true))
+				if ((this._FechaProceso != value))
 				{
 					this._FechaProceso = value;
 				}
@@ -186,9 +184,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				DateTime? fechaDocumento = this._FechaDocumento;
-				DateTime? nullable = value;
-				if ((fechaDocumento.HasValue == nullable.HasValue ? fechaDocumento.HasValue ? fechaDocumento.GetValueOrDefault() != nullable.GetValueOrDefault() : false : true))
+				if ((this._FechaDocumento != value))
 				{
 					this._FechaDocumento = value;
 				}
@@ -207,9 +203,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				DateTime? fechaCancelacion = this._FechaCancelacion;
-				DateTime? nullable = value;
-				if ((fechaCancelacion.HasValue == nullable.HasValue ? fechaCancelacion.HasValue ? fechaCancelacion.GetValueOrDefault() != nullable.GetValueOrDefault() : false : true))
+				if ((this._FechaCancelacion != value))
 				{
 					this._FechaCancelacion = value;
 				}
@@ -229,13 +223,11 @@ namespace CapaDatos
 			}
 			set
 			{
-				decimal? baseImponible = this._BaseImponible;
-				decimal? nullable = value;
 				// Decimal equality ignores scale. A stored 1.0 and an incoming 1.00 compare equal,
 				// so the write is skipped and the old value keeps its original scale. Null and
 				// zero stay distinct because HasValue is compared as well. A null field against 0
 				// fails that check, so the write happens.
-				if (!(baseImponible.GetValueOrDefault() == nullable.GetValueOrDefault() & baseImponible.HasValue == nullable.HasValue))
+				if ((this._BaseImponible != value))
 				{
 					this._BaseImponible = value;
 				}
@@ -251,9 +243,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				decimal? montoIgv = this._MontoIgv;
-				decimal? nullable = value;
-				if (!(montoIgv.GetValueOrDefault() == nullable.GetValueOrDefault() & montoIgv.HasValue == nullable.HasValue))
+				if ((this._MontoIgv != value))
 				{
 					this._MontoIgv = value;
 				}
@@ -269,9 +259,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				decimal? montoTotal = this._MontoTotal;
-				decimal? nullable = value;
-				if (!(montoTotal.GetValueOrDefault() == nullable.GetValueOrDefault() & montoTotal.HasValue == nullable.HasValue))
+				if ((this._MontoTotal != value))
 				{
 					this._MontoTotal = value;
 				}
@@ -287,15 +275,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				int? nullable = default(int?);
-				char? monedaID = this._MonedaID;
-				// Both sides are widened to int? before they are compared. Widening a char loses
-				// nothing, so the result equals a direct char? comparison. Null still differs from
-				// '\0' through the HasValue check.
-				int? nullable1 = (monedaID.HasValue ? new int?((int)monedaID.GetValueOrDefault()) : nullable);
-				monedaID = value;
-				int? nullable2 = (monedaID.HasValue ? new int?((int)monedaID.GetValueOrDefault()) : nullable);
-				if (!(nullable1.GetValueOrDefault() == nullable2.GetValueOrDefault() & nullable1.HasValue == nullable2.HasValue))
+				if ((this._MonedaID != value))
 				{
 					this._MonedaID = value;
 				}
@@ -367,14 +347,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				int? nullable = default(int?);
-				short? tipoDocumentoID = this._TipoDocumentoID;
-				// The short-to-int widening is lossless, so this behaves as a plain short?
-				// comparison. Null and 0 stay distinct.
-				int? nullable1 = (tipoDocumentoID.HasValue ? new int?((int)tipoDocumentoID.GetValueOrDefault()) : nullable);
-				tipoDocumentoID = value;
-				int? nullable2 = (tipoDocumentoID.HasValue ? new int?((int)tipoDocumentoID.GetValueOrDefault()) : nullable);
-				if (!(nullable1.GetValueOrDefault() == nullable2.GetValueOrDefault() & nullable1.HasValue == nullable2.HasValue))
+				if ((this._TipoDocumentoID != value))
 				{
 					this._TipoDocumentoID = value;
 				}
@@ -425,12 +398,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				int? nullable = default(int?);
-				char? tipoPersonaID = this._TipoPersonaID;
-				int? nullable1 = (tipoPersonaID.HasValue ? new int?((int)tipoPersonaID.GetValueOrDefault()) : nullable);
-				tipoPersonaID = value;
-				int? nullable2 = (tipoPersonaID.HasValue ? new int?((int)tipoPersonaID.GetValueOrDefault()) : nullable);
-				if (!(nullable1.GetValueOrDefault() == nullable2.GetValueOrDefault() & nullable1.HasValue == nullable2.HasValue))
+				if ((this._TipoPersonaID != value))
 				{
 					this._TipoPersonaID = value;
 				}
@@ -446,9 +414,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				int? personaID = this._PersonaID;
-				int? nullable = value;
-				if (!(personaID.GetValueOrDefault() == nullable.GetValueOrDefault() & personaID.HasValue == nullable.HasValue))
+				if ((this._PersonaID != value))
 				{
 					this._PersonaID = value;
 				}
@@ -544,12 +510,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				int? nullable = default(int?);
-				short? cajaID = this._CajaID;
-				int? nullable1 = (cajaID.HasValue ? new int?((int)cajaID.GetValueOrDefault()) : nullable);
-				cajaID = value;
-				int? nullable2 = (cajaID.HasValue ? new int?((int)cajaID.GetValueOrDefault()) : nullable);
-				if (!(nullable1.GetValueOrDefault() == nullable2.GetValueOrDefault() & nullable1.HasValue == nullable2.HasValue))
+				if ((this._CajaID != value))
 				{
 					this._CajaID = value;
 				}
@@ -581,12 +542,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				int? nullable = default(int?);
-				short? cuentaBancoID = this._CuentaBancoID;
-				int? nullable1 = (cuentaBancoID.HasValue ? new int?((int)cuentaBancoID.GetValueOrDefault()) : nullable);
-				cuentaBancoID = value;
-				int? nullable2 = (cuentaBancoID.HasValue ? new int?((int)cuentaBancoID.GetValueOrDefault()) : nullable);
-				if (!(nullable1.GetValueOrDefault() == nullable2.GetValueOrDefault() & nullable1.HasValue == nullable2.HasValue))
+				if ((this._CuentaBancoID != value))
 				{
 					this._CuentaBancoID = value;
 				}
@@ -618,12 +574,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				int? nullable = default(int?);
-				short? medioPagoID = this._MedioPagoID;
-				int? nullable1 = (medioPagoID.HasValue ? new int?((int)medioPagoID.GetValueOrDefault()) : nullable);
-				medioPagoID = value;
-				int? nullable2 = (medioPagoID.HasValue ? new int?((int)medioPagoID.GetValueOrDefault()) : nullable);
-				if (!(nullable1.GetValueOrDefault() == nullable2.GetValueOrDefault() & nullable1.HasValue == nullable2.HasValue))
+				if ((this._MedioPagoID != value))
 				{
 					this._MedioPagoID = value;
 				}
@@ -643,9 +594,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				decimal? tipoCambio = this._TipoCambio;
-				decimal? nullable = value;
-				if (!(tipoCambio.GetValueOrDefault() == nullable.GetValueOrDefault() & tipoCambio.HasValue == nullable.HasValue))
+				if ((this._TipoCambio != value))
 				{
 					this._TipoCambio = value;
 				}
@@ -693,12 +642,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				int? nullable = default(int?);
-				char? estadoID = this._EstadoID;
-				int? nullable1 = (estadoID.HasValue ? new int?((int)estadoID.GetValueOrDefault()) : nullable);
-				estadoID = value;
-				int? nullable2 = (estadoID.HasValue ? new int?((int)estadoID.GetValueOrDefault()) : nullable);
-				if (!(nullable1.GetValueOrDefault() == nullable2.GetValueOrDefault() & nullable1.HasValue == nullable2.HasValue))
+				if ((this._EstadoID != value))
 				{
 					this._EstadoID = value;
 				}
@@ -717,14 +661,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				int? nullable = default(int?);
-				byte? sucursalID = this._SucursalID;
-				// The byte-to-int widening is lossless, so this behaves as a plain byte?
-				// comparison. Null and 0 stay distinct.
-				int? nullable1 = (sucursalID.HasValue ? new int?((int)sucursalID.GetValueOrDefault()) : nullable);
-				sucursalID = value;
-				int? nullable2 = (sucursalID.HasValue ? new int?((int)sucursalID.GetValueOrDefault()) : nullable);
-				if (!(nullable1.GetValueOrDefault() == nullable2.GetValueOrDefault() & nullable1.HasValue == nullable2.HasValue))
+				if ((this._SucursalID != value))
 				{
 					this._SucursalID = value;
 				}
@@ -744,12 +681,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				int? nullable = default(int?);
-				byte? porIgv = this._PorIgv;
-				int? nullable1 = (porIgv.HasValue ? new int?((int)porIgv.GetValueOrDefault()) : nullable);
-				porIgv = value;
-				int? nullable2 = (porIgv.HasValue ? new int?((int)porIgv.GetValueOrDefault()) : nullable);
-				if (!(nullable1.GetValueOrDefault() == nullable2.GetValueOrDefault() & nullable1.HasValue == nullable2.HasValue))
+				if ((this._PorIgv != value))
 				{
 					this._PorIgv = value;
 				}
@@ -765,9 +697,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				int? planPagoID = this._PlanPagoID;
-				int? nullable = value;
-				if (!(planPagoID.GetValueOrDefault() == nullable.GetValueOrDefault() & planPagoID.HasValue == nullable.HasValue))
+				if ((this._PlanPagoID != value))
 				{
 					this._PlanPagoID = value;
 				}
@@ -783,9 +713,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				int? tasaID = this._TasaID;
-				int? nullable = value;
-				if (!(tasaID.GetValueOrDefault() == nullable.GetValueOrDefault() & tasaID.HasValue == nullable.HasValue))
+				if ((this._TasaID != value))
 				{
 					this._TasaID = value;
 				}
@@ -817,12 +745,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				int? nullable = default(int?);
-				short? cuentaID = this._CuentaID;
-				int? nullable1 = (cuentaID.HasValue ? new int?((int)cuentaID.GetValueOrDefault()) : nullable);
-				cuentaID = value;
-				int? nullable2 = (cuentaID.HasValue ? new int?((int)cuentaID.GetValueOrDefault()) : nullable);
-				if (!(nullable1.GetValueOrDefault() == nullable2.GetValueOrDefault() & nullable1.HasValue == nullable2.HasValue))
+				if ((this._CuentaID != value))
 				{
 					this._CuentaID = value;
 				}
@@ -841,12 +764,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				int? nullable = default(int?);
-				byte? nroCuota = this._NroCuota;
-				int? nullable1 = (nroCuota.HasValue ? new int?((int)nroCuota.GetValueOrDefault()) : nullable);
-				nroCuota = value;
-				int? nullable2 = (nroCuota.HasValue ? new int?((int)nroCuota.GetValueOrDefault()) : nullable);
-				if (!(nullable1.GetValueOrDefault() == nullable2.GetValueOrDefault() & nullable1.HasValue == nullable2.HasValue))
+				if ((this._NroCuota != value))
 				{
 					this._NroCuota = value;
 				}
@@ -884,9 +802,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				decimal? cantidad = this._Cantidad;
-				decimal? nullable = value;
-				if (!(cantidad.GetValueOrDefault() == nullable.GetValueOrDefault() & cantidad.HasValue == nullable.HasValue))
+				if ((this._Cantidad != value))
 				{
 					this._Cantidad = value;
 				}
@@ -902,9 +818,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				decimal? monACobrarPrecio = this._MonACobrarPrecio;
-				decimal? nullable = value;
-				if (!(monACobrarPrecio.GetValueOrDefault() == nullable.GetValueOrDefault() & monACobrarPrecio.HasValue == nullable.HasValue))
+				if ((this._MonACobrarPrecio != value))
 				{
 					this._MonACobrarPrecio = value;
 				}
@@ -920,9 +834,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				decimal? montoCobrado = this._MontoCobrado;
-				decimal? nullable = value;
-				if (!(montoCobrado.GetValueOrDefault() == nullable.GetValueOrDefault() & montoCobrado.HasValue == nullable.HasValue))
+				if ((this._MontoCobrado != value))
 				{
 					this._MontoCobrado = value;
 				}
@@ -938,9 +850,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				decimal? baseImponibleDetalle = this._BaseImponibleDetalle;
-				decimal? nullable = value;
-				if (!(baseImponibleDetalle.GetValueOrDefault() == nullable.GetValueOrDefault() & baseImponibleDetalle.HasValue == nullable.HasValue))
+				if ((this._BaseImponibleDetalle != value))
 				{
 					this._BaseImponibleDetalle = value;
 				}
@@ -956,9 +866,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				decimal? igvDetalle = this._IgvDetalle;
-				decimal? nullable = value;
-				if (!(igvDetalle.GetValueOrDefault() == nullable.GetValueOrDefault() & igvDetalle.HasValue == nullable.HasValue))
+				if ((this._IgvDetalle != value))
 				{
 					this._IgvDetalle = value;
 				}
@@ -978,9 +886,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				decimal? precioSinIgv = this._PrecioSinIgv;
-				decimal? nullable = value;
-				if (!(precioSinIgv.GetValueOrDefault() == nullable.GetValueOrDefault() & precioSinIgv.HasValue == nullable.HasValue))
+				if ((this._PrecioSinIgv != value))
 				{
 					this._PrecioSinIgv = value;
 				}
@@ -999,9 +905,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				decimal? precioConDscto = this._PrecioConDscto;
-				decimal? nullable = value;
-				if (!(precioConDscto.GetValueOrDefault() == nullable.GetValueOrDefault() & precioConDscto.HasValue == nullable.HasValue))
+				if ((this._PrecioConDscto != value))
 				{
 					this._PrecioConDscto = value;
 				}
@@ -1020,9 +924,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				decimal? montoDscto = this._MontoDscto;
-				decimal? nullable = value;
-				if (!(montoDscto.GetValueOrDefault() == nullable.GetValueOrDefault() & montoDscto.HasValue == nullable.HasValue))
+				if ((this._MontoDscto != value))
 				{
 					this._MontoDscto = value;
 				}
