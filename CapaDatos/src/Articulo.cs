@@ -555,7 +555,7 @@ namespace CapaDatos
         /// </summary>
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
         
-        #region AQUIPEGARCODIGO
+        #region Notificación de cambios
         protected virtual void SendPropertyChanging() 
         {
                 if ((this.PropertyChanging != null)) 

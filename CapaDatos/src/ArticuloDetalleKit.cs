@@ -309,7 +309,7 @@ namespace CapaDatos
         public event PropertyChangedEventHandler PropertyChanged;
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
         
-        #region AQUIPEGARCODIGO
+        #region Notificación de cambios
         protected virtual void SendPropertyChanging() 
         {
                 if ((this.PropertyChanging != null)) 

@@ -79,7 +79,7 @@ namespace CapaDatos
 		{
 			get
 			{
-				return ((string)(this._DescripcionConcepto.Value));
+				return this._DescripcionConcepto.Value;
 			}
 			set
 			{

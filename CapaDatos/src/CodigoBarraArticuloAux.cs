@@ -18,7 +18,7 @@ namespace CapaDatos
 		/// Each column sits in a Link so its value can be loaded on first read. The getters go
 		/// through Value, which may trigger that load.
 		/// </summary>
-		private System.Data.Linq.Link<int> _ArticuloID;
+		private System.Data.Linq.Link<int> _ArticuloPresentacionPrecioID;
 		
 		private System.Data.Linq.Link<string> _CodigoBarras;
 		
@@ -39,22 +39,20 @@ namespace CapaDatos
 		}
 		
 		/// <summary>
-		/// This property is backed by _ArticuloID, so its name and its storage name differ. The
-		/// Storage string must keep naming that field. LINQ to SQL leaves every column marked
-		/// IsDbGenerated out of INSERT statements.
+		/// LINQ to SQL leaves every column marked IsDbGenerated out of INSERT statements.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ArticuloID", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ArticuloPresentacionPrecioID", IsDbGenerated=true)]
 		public int ArticuloPresentacionPrecioID
 		{
 			get
 			{
-				return this._ArticuloID.Value;
+				return this._ArticuloPresentacionPrecioID.Value;
 			}
 			set
 			{
-				if ((this._ArticuloID.Value != value))
+				if ((this._ArticuloPresentacionPrecioID.Value != value))
 				{
-					this._ArticuloID.Value = value;
+					this._ArticuloPresentacionPrecioID.Value = value;
 				}
 			}
 		}

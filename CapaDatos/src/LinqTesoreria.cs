@@ -58,9 +58,9 @@ namespace CapaDatos
 		/// database. A Link that was never loaded reads as default(T): null for the two totals and
 		/// 0 for SaldoDia.
 		/// </summary>
-		private Link<System.Nullable<decimal>> _Ingreso;
+		private Link<System.Nullable<decimal>> _TotalIngreso;
 		
-		private Link<System.Nullable<decimal>> _Egreso;
+		private Link<System.Nullable<decimal>> _TotalEgreso;
 		
 		private Link<decimal> _SaldoDia;
 		
@@ -380,37 +380,37 @@ namespace CapaDatos
 		/// No Name is given on the attribute, so the column name is the property name,
 		/// TotalIngreso, not the storage field name. The same applies to TotalEgreso.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Ingreso", DbType="Decimal(18,4)", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TotalIngreso", DbType="Decimal(18,4)", IsDbGenerated=true)]
 		public System.Nullable<decimal> TotalIngreso
 		{
 			get
 			{
-				return this._Ingreso.Value;
+				return this._TotalIngreso.Value;
 			}
 			set
 			{
-				if ((this._Ingreso.Value != value))
+				if ((this._TotalIngreso.Value != value))
 				{
 					this.SendPropertyChanging();
-					this._Ingreso.Value = value;
+					this._TotalIngreso.Value = value;
 					this.SendPropertyChanged("TotalIngreso");
 				}
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Egreso", DbType="Decimal(18,4)", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TotalEgreso", DbType="Decimal(18,4)", IsDbGenerated=true)]
 		public System.Nullable<decimal> TotalEgreso
 		{
 			get
 			{
-				return this._Egreso.Value;
+				return this._TotalEgreso.Value;
 			}
 			set
 			{
-				if ((this._Egreso.Value != value))
+				if ((this._TotalEgreso.Value != value))
 				{
 					this.SendPropertyChanging();
-					this._Egreso.Value = value;
+					this._TotalEgreso.Value = value;
 					this.SendPropertyChanged("TotalEgreso");
 				}
 			}

@@ -70,8 +70,8 @@ namespace CapaDatos
     partial void OnPorcentajeDctoChanged();
     partial void OnPrecioChanging(System.Nullable<decimal> value);
     partial void OnPrecioChanged();
-    partial void OnMontoDesctoChanging(System.Nullable<decimal> value);
-    partial void OnMontoDesctoChanged();
+    partial void OnMontoDsctoChanging(System.Nullable<decimal> value);
+    partial void OnMontoDsctoChanged();
     partial void OnPrecioConDsctoChanging(System.Nullable<decimal> value);
     partial void OnPrecioConDsctoChanged();
     partial void OnImporteChanging(System.Nullable<decimal> value);
@@ -274,11 +274,11 @@ namespace CapaDatos
 			{
 				if ((this._MontoDscto != value))
 				{
-					this.OnMontoDesctoChanging(value);
+					this.OnMontoDsctoChanging(value);
 					this.SendPropertyChanging();
 					this._MontoDscto = value;
 					this.SendPropertyChanged("MontoDscto");
-					this.OnMontoDesctoChanged();
+					this.OnMontoDsctoChanged();
 				}
 			}
 		}

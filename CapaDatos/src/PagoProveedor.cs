@@ -348,8 +348,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				string previousValue = this._CajaID.Value;
-				if ((previousValue != value))
+				if ((this._CajaID.Value != value))
 				{
                     this.OnCajaIDChanging(value);
 					this.SendPropertyChanging();
@@ -369,8 +368,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				string previousValue = this._MonedaID.Value;
-				if ((previousValue != value))
+				if ((this._MonedaID.Value != value))
 				{
                     this.OnMonedaIDChanging(value);
 					this.SendPropertyChanging();
@@ -394,8 +392,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				string previousValue = this._TipoEfecCheqID.Value;
-				if ((previousValue != value))
+				if ((this._TipoEfecCheqID.Value != value))
 				{
                     this.OnMedioPagoIDChanging(value);
 					this.SendPropertyChanging();
@@ -415,8 +412,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				string previousValue = this._BancoID.Value;
-				if ((previousValue != value))
+				if ((this._BancoID.Value != value))
 				{
                     this.OnBancoIDChanging(value);
 					this.SendPropertyChanging();
@@ -439,8 +435,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				decimal previousValue = this._TipoCambio.Value;
-				if ((previousValue != value))
+				if ((this._TipoCambio.Value != value))
 				{
                     this.OnTipoCambioChanging(value);
 					this.SendPropertyChanging();
@@ -460,8 +455,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				string previousValue = this._NroCheque.Value;
-				if ((previousValue != value))
+				if ((this._NroCheque.Value != value))
 				{
                     this.OnNroChequeChanging(value);
 					this.SendPropertyChanging();
@@ -481,8 +475,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				string previousValue = this._NroFactura.Value;
-				if ((previousValue != value))
+				if ((this._NroFactura.Value != value))
 				{
                     this.OnNroFacturaChanging(value);
 					this.SendPropertyChanging();
@@ -502,8 +495,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				string previousValue = this._TipoFondoID.Value;
-				if ((previousValue != value))
+				if ((this._TipoFondoID.Value != value))
 				{
                     this.OnTipoFondoIDChanging(value);
 					this.SendPropertyChanging();
@@ -526,8 +518,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				short previousValue = this._CuentaBancoID.Value;
-				if ((previousValue != value))
+				if ((this._CuentaBancoID.Value != value))
 				{
                     this.OnCuentaBancoIDChanging(value);
 					this.SendPropertyChanging();
@@ -547,8 +538,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				string previousValue = this._NroDocRef.Value;
-				if ((previousValue != value))
+				if ((this._NroDocRef.Value != value))
 				{
 					this.SendPropertyChanging();
 					this._NroDocRef.Value = value;

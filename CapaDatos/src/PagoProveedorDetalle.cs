@@ -294,8 +294,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				string previousValue = this._DescripcionCuenta.Value;
-				if ((previousValue != value))
+				if ((this._DescripcionCuenta.Value != value))
 				{
                     this.OnDescripcionCuentaChanging(value);
 					this.SendPropertyChanging();
@@ -319,8 +318,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				int previousValue = this._PlanPagoID.Value;
-				if ((previousValue != value))
+				if ((this._PlanPagoID.Value != value))
 				{
                     this.OnPlanPagoIDChanging(value);
 					this.SendPropertyChanging();
@@ -346,8 +344,7 @@ namespace CapaDatos
 			// can also issue a query.
 			set
 			{
-				System.Nullable<bool> previousValue = this._ExonIgv.Value;
-				if ((previousValue != value))
+				if ((this._ExonIgv.Value != value))
 				{
                     this.OnExonIgvChanging(value);
 					this.SendPropertyChanging();
@@ -371,8 +368,7 @@ namespace CapaDatos
 			}
 			set
 			{
-				System.Nullable<decimal> previousValue = this._MontoExonerado.Value;
-				if ((previousValue != value))
+				if ((this._MontoExonerado.Value != value))
 				{
                     this.OnMontoExoneradoChanging(value);
 					this.SendPropertyChanging();

@@ -25,15 +25,15 @@ namespace CapaDatos
 		/// attribute must match this field name exactly, so renaming the field means updating
 		/// Storage too.
 		/// </summary>
-		private int _CompraID;
+		private int _VentaID;
 		
 		private System.Nullable<int> _ProveedorClienteID;
 		
 		private string _TipoDocumentoID;
 		
-		private string _TipoCompraID;
+		private string _TipoVentaID;
 		
-		private System.Nullable<System.DateTime> _FechaCompra;
+		private System.Nullable<System.DateTime> _FechaVenta;
 		
 		private System.Nullable<byte> _CantidadCuotas;
 		
@@ -94,25 +94,25 @@ namespace CapaDatos
 		/// so after SubmitChanges this property holds the new key. It is not sent in the INSERT, so
 		/// whatever a new instance holds is ignored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CompraID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_VentaID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int VentaID
 		{
 			get
 			{
-				return this._CompraID;
+				return this._VentaID;
 			}
 			set
 			{
 				// Events are raised only on a real change, so assigning the same value does not
 				// mark the entity modified. Nullable comparison is lifted: null to null counts as
 				// equal, and null to 0 counts as a change.
-				if ((this._CompraID != value))
+				if ((this._VentaID != value))
 				{
 					// Changing must fire before the field is overwritten, so the tracker can
 					// record the original values first. Changed fires after, with the property
 					// name.
 					this.SendPropertyChanging();
-					this._CompraID = value;
+					this._VentaID = value;
 					this.SendPropertyChanged("VentaID");
 				}
 			}
@@ -157,40 +157,39 @@ namespace CapaDatos
 		}
 		
 		/// <summary>
-		/// The property is TipoVentaID but its storage field and column are _TipoCompraID. The
-		/// event carries the property name, because that is what bindings and the tracker see.
+		/// The event carries the property name, because that is what bindings and the tracker see.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TipoCompraID", DbType="VarChar(2)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TipoVentaID", DbType="VarChar(2)")]
 		public string TipoVentaID
 		{
 			get
 			{
-				return this._TipoCompraID;
+				return this._TipoVentaID;
 			}
 			set
 			{
-				if ((this._TipoCompraID != value))
+				if ((this._TipoVentaID != value))
 				{
 					this.SendPropertyChanging();
-					this._TipoCompraID = value;
+					this._TipoVentaID = value;
 					this.SendPropertyChanged("TipoVentaID");
 				}
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FechaCompra", DbType="DateTime")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FechaVenta", DbType="DateTime")]
 		public System.Nullable<System.DateTime> FechaVenta
 		{
 			get
 			{
-				return this._FechaCompra;
+				return this._FechaVenta;
 			}
 			set
 			{
-				if ((this._FechaCompra != value))
+				if ((this._FechaVenta != value))
 				{
 					this.SendPropertyChanging();
-					this._FechaCompra = value;
+					this._FechaVenta = value;
 					this.SendPropertyChanged("FechaVenta");
 				}
 			}

@@ -295,7 +295,7 @@ namespace CapaDatos
 		
 		private string _TipoTransaccion;
 		
-		private string _MontoIngreso;
+		private string _MontoACuenta;
 		
 		private string _NombreContacto;
 		
@@ -641,18 +641,18 @@ namespace CapaDatos
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MontoIngreso", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MontoACuenta", CanBeNull=false)]
 		public string MontoACuenta
 		{
 			get
 			{
-				return this._MontoIngreso;
+				return this._MontoACuenta;
 			}
 			set
 			{
-				if ((this._MontoIngreso != value))
+				if ((this._MontoACuenta != value))
 				{
-					this._MontoIngreso = value;
+					this._MontoACuenta = value;
 				}
 			}
 		}

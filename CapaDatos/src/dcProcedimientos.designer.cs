@@ -132,9 +132,9 @@ namespace CapaDatos
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="ACA.uspGetProgramacionCurricularDocente")]
 		[global::System.Data.Linq.Mapping.ResultTypeAttribute(typeof(uspGetProgramacionCurricularDocenteResult))]
-		public ISingleResult<uspGetProgramacionCurricularDocenteResult> uspGetProgramacionCurricularDocente([global::System.Data.Linq.Mapping.ParameterAttribute(Name="PeridoID", DbType="SmallInt")] System.Nullable<short> peridoID, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="DocenteID", DbType="Int")] System.Nullable<int> docenteID)
+		public ISingleResult<uspGetProgramacionCurricularDocenteResult> uspGetProgramacionCurricularDocente([global::System.Data.Linq.Mapping.ParameterAttribute(Name="PeridoID", DbType="SmallInt")] System.Nullable<short> periodoID, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="DocenteID", DbType="Int")] System.Nullable<int> docenteID)
 		{
-            return ((ISingleResult<uspGetProgramacionCurricularDocenteResult>)(ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), peridoID, docenteID).ReturnValue));
+            return ((ISingleResult<uspGetProgramacionCurricularDocenteResult>)(ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), periodoID, docenteID).ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="ACA.uspGetMatriculasAlumno")]
