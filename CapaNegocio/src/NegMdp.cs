@@ -46,7 +46,6 @@ namespace CapaNegocio
                     using (var reader = ExcelReaderFactory.CreateReader(stream))
                     {
                         var list = new List<EntMdp>();
-                        var lotes = new List<List<EntMdp>>();
                         do
                         {
                             bool isHeader = true;
@@ -84,23 +83,13 @@ namespace CapaNegocio
                                 };
 
                                 list.Add(record);
-                                if (list.Count >= 2000)
-                                {
-                                    lotes.Add(list);
-                                    list = new List<EntMdp>();
-                                }
                             }
                         } while (reader.NextResult());
 
-                        if (list.Count > 0)
-                        {
-                            lotes.Add(list);
-                        }
-
                         VaciarMdp();
-                        foreach (var lote in lotes)
+                        for (int i = 0; i < list.Count; i += 2000)
                         {
-                            datMdp.InsertarBatch(lote);
+                            datMdp.InsertarBatch(list.GetRange(i, Math.Min(2000, list.Count - i)));
                         }
                     }
                 });
