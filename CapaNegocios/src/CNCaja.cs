@@ -195,7 +195,7 @@ namespace CapaNegocios
                     {
                         // When the register being saved is CH, any other register with type CH at
                         // the branch raises this error. The register being edited is skipped.
-                        if (_Caja.TipoCajaID == "CH" && reg.TipoCajaID == "CH" && Convert.ToInt16(reg.CajaID) != _Caja.CajaID)
+                        if (_Caja.TipoCajaID == "CH" && reg.TipoCajaID == "CH" && reg.CajaID != _Caja.CajaID)
                         {
                             gclError.mpAgregarError("Solo puede existir una caja chica por sucursal");
                             break;
