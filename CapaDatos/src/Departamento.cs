@@ -17,7 +17,7 @@ namespace CapaDatos {
 		{
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DepartamentoID", CanBeNull=false, IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DepartamentoID", CanBeNull=false)]
 		public string DepartamentoID
 		{
 			get
