@@ -407,12 +407,12 @@ namespace CapaNegocios
                                 iFila.CANTIDAD = _IngresoDetalle[i].Cantidad;
                                 iFila.PRECIO = _IngresoDetalle[i].MontoCobrado;
                                 // Outside the exonerated case the line amount is quantity times
-                                // the charged amount. That amount is also used as SUB_TOTAL and as
-                                // PRECIO_SIN_IMPUESTO.
+                                // the charged amount. That amount is also used as SUB_TOTAL, and
+                                // the charged amount as PRECIO_SIN_IMPUESTO.
                                 iFila.IMPORTE = iFila.CANTIDAD * iFila.PRECIO;
                                 iFila.SUB_TOTAL = iFila.IMPORTE;
                                 iFila.IGV = _IngresoDetalle[i].MontoIgv;
-                                iFila.PRECIO_SIN_IMPUESTO = iFila.IMPORTE;
+                                iFila.PRECIO_SIN_IMPUESTO = iFila.PRECIO;
                                 Arti.Add(iFila);
                             }
                         }
