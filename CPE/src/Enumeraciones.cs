@@ -33,12 +33,11 @@ namespace CPE
             // Factura inafecta: línea "30", total general como inafecto
             enFacturaYOtrosDocInafectos = 2, INAFECTO = 2,
             // Boleta inafecta: línea "30", subtotal como inafecto
-            enBoletaInafecta = 3,
+            enBoletaInafecta = 3, GRATUITO = 3,
             // Gravado: línea "10"
             GRAVADO = 4, Gravada = 4, GRAVADAOONEROSA = 4,
-            // Sin rama propia en Transmitir: se envían como gravados
-            EXPORTACION = 5,
-            GRATUITO = 6
+            // Sin rama propia en Transmitir: se envía como gravado
+            EXPORTACION = 5
         }
 
         /// <summary>Solo en CapaNegocios: el front end elige la afectación del documento.</summary>

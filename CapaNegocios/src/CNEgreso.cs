@@ -453,12 +453,12 @@ namespace CapaNegocios
 
                         CPE_RTA _Rta = new CPE_RTA();
 
-                        // For AFECTO, only a boleta or factura reference triggers a transmission.
+                        // For INAFECTO, only a boleta or factura reference triggers a transmission.
                         // Any other reference leaves _Rta as a freshly built CPE_RTA, and the
                         // check below decides on its default cod_sunat.
                         switch (_TipoAfectacionIGV)
                         {
-                            case Enumeraciones.TipoAfectacionGeneral.AFECTO:
+                            case Enumeraciones.TipoAfectacionGeneral.INAFECTO:
                                 if (_tipoComprobanteDocumentoReferencia == Enumeraciones.TipoComprobanteNotaCreditoDebito.BOLETA_ELECTRONICA)
                                 {
                                     _Rta = _Transmitir.mpTramsmitir(_Sunat_TipoProceso, Enumeraciones.TipoPeracion.VENTA_INTERNA, Enumeraciones.TipoAfectacionDocumentoIGV.GRATUITO, _montoTotal, 0, 0, 0, 0, _montoTotal, 0, "", null, "", "", "", _egrSerie, _egrNumero, _fechaEmision, _fechaEmision, _TipoDC, Enumeraciones.TipoMoneda.Soles, "", _tipoComprobanteDocumentoReferencia, _ingDocSerie + "-" + _ingDocNumero, Enumeraciones.MotivoNotaCreditoNotaDebito.DEVOLUCION_GLOBAL, _Datos_Cliente, _Datos_Empresa, Arti);
@@ -468,7 +468,7 @@ namespace CapaNegocios
                                     _Rta = _Transmitir.mpTramsmitir(_Sunat_TipoProceso, Enumeraciones.TipoPeracion.VENTA_INTERNA, Enumeraciones.TipoAfectacionDocumentoIGV.INAFECTO, _baseImponible, 0, 0, 0, 0, _montoTotal, 0, "", null, "", "", "", _egrSerie, _egrNumero, _fechaEmision, _fechaEmision, _TipoDC, Enumeraciones.TipoMoneda.Soles, "", _tipoComprobanteDocumentoReferencia, _ingDocSerie + "-" + _ingDocNumero, Enumeraciones.MotivoNotaCreditoNotaDebito.DEVOLUCION_GLOBAL, _Datos_Cliente, _Datos_Empresa, Arti);
                                 }
                                 break;
-                            case Enumeraciones.TipoAfectacionGeneral.INAFECTO:
+                            case Enumeraciones.TipoAfectacionGeneral.AFECTO:
                                 _Rta = _Transmitir.mpTramsmitir(_Sunat_TipoProceso, Enumeraciones.TipoPeracion.VENTA_INTERNA, Enumeraciones.TipoAfectacionDocumentoIGV.GRAVADAOONEROSA, _baseImponible, 0, _montoIGV, 0, 0, _montoTotal, 0, "", null, "", "", "", _egrSerie, _egrNumero, _fechaEmision, _fechaEmision, _TipoDC, Enumeraciones.TipoMoneda.Soles, "", _tipoComprobanteDocumentoReferencia, _ingDocSerie + "-" + _ingDocNumero, Enumeraciones.MotivoNotaCreditoNotaDebito.DEVOLUCION_GLOBAL, _Datos_Cliente, _Datos_Empresa, Arti);
                                 break;
                             case Enumeraciones.TipoAfectacionGeneral.EXONERADO:
