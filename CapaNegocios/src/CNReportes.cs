@@ -277,6 +277,7 @@ namespace CapaNegocios
                         var lcRowTipos = new uspGetCierreCajaTotalEstructuraResult();
                         lcRowTipos.DescriTipoFondo = Convert.ToString(_TablaTiposCaja.Rows[row]["Descripcion"]);
                         lcRowTipos.DescriMedioPago = CNLogin.pMedioMovimiento[item].Descripcion;
+                        lcRowTipos.AfectaBanco = Convert.ToString(CNLogin.pMedioMovimiento[item].AfectaBanco);
                         lcRowTipos.DescriMoneda = _TablaMonedas[row11].Descripcion;
 
                         // Once the last open cash box has balance rows, the opening balance comes
