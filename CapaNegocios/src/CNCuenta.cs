@@ -515,10 +515,8 @@ namespace CapaNegocios
                 catch (Exception ex)
                 {
                     gclError.mpAgregarError(ex.Message);
+                    return false;
                 }
-                // The method returns true even when the insert or update threw, because the
-                // exception only adds an error. Callers need to check CNErrores to see a failed
-                // save.
                 return true;
             }
             return false;

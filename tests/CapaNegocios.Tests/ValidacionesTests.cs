@@ -96,6 +96,15 @@ namespace CapaNegocios.Tests
             Assert.Equal(_Errores, Sesion.Errores());
         }
 
+        [Fact]
+        public void Cuenta_grabar_que_falla_en_la_base_devuelve_false()
+        {
+            Sesion.Configurar("CODENTREND", "70", "CODREGREND", "71");
+            var cuenta = new Cuenta { CuentaID = 0, GrupoID = 1, NombreCuenta = "Caja", TipoCuenta = 'I' };
+            Assert.False(new CNCuenta().mpGrabarCuenta(cuenta));
+            Assert.NotEqual("", Sesion.Errores());
+        }
+
         [Theory]
         [InlineData(CNEnumeraciones.enTipoEdicionMovCuentas.CuentaAOtraCuenta, "", CNEnumeraciones.enTipoEdicionMovCuentasEnIngEgr.I, 0, "Seleccione la cuenta de origen y destino")]
         [InlineData(CNEnumeraciones.enTipoEdicionMovCuentas.CuentaAOtraCuenta, "12", CNEnumeraciones.enTipoEdicionMovCuentasEnIngEgr.I, 0, "")]
